@@ -1,0 +1,53 @@
+/// <summary>
+/// Action named "Scroll Up" whose Init and Start report success without reading content or
+/// arguments or producing output.
+/// </summary>
+public sealed class DefaultClickAction : clicktoapp.ClickAction {
+
+	public DefaultClickAction() {
+		Name = "Scroll Up";
+	}
+
+	public override string Preview(clicktoapp.ActionContent content, System.Collections.ArrayList arguments, out string preview) {
+		preview = string.Empty;
+		return Name;
+	}
+
+	public override System.Drawing.Image GetImage16() {
+		return IconProvider.baf();
+	}
+
+	public override bool Init(clicktoapp.ActionContent content, System.Collections.ArrayList arguments, out string preview) {
+		preview = string.Empty;
+		return true;
+	}
+
+	public override bool Start(clicktoapp.ActionContent content, 
+	                            System.Collections.ArrayList arguments, 
+	                            out string previewString, out string autoAdjust, out string triggerAction) {
+		previewString = string.Empty;
+		autoAdjust = string.Empty;
+		triggerAction = string.Empty;
+
+		return true;
+	}
+
+	/// <summary>
+	/// Each character of characters becomes a space; an empty characters string returns input
+	/// unchanged.
+	/// </summary>
+	private string Fix(string input, string characters) {
+		string output = input;
+		for (int index = 0; index < characters.Length; index++) {
+			output = output.Replace(characters[index], ' ');
+		}
+		return output;
+	}
+
+	/// <summary>
+	/// Both markers must be present, and "static" anywhere in the text rejects it.
+	/// </summary>
+	private bool IsValidClick(string text) {
+		return text.Contains("[self]") && text.Contains("[click]") && !text.Trim().Contains("static");
+	}
+}
