@@ -4,7 +4,7 @@ using System;
 /// English texts. The keys are the lookup names the forms ask for and stay as they are; only the
 /// values are English.
 /// </summary>
-public sealed class EnglishStrings : LocalizationBase
+public sealed class EnglishStrings : TranslationStore
 {
 	public EnglishStrings()
 	{
@@ -44,7 +44,7 @@ public sealed class EnglishStrings : LocalizationBase
 	/// <summary>
 	/// Tells callers which language this table serves.
 	/// </summary>
-	public override LanguageCode GetLanguageCode()
+	public override LanguageCode ResolveLanguageCode()
 	{
 		return LanguageCode.English;
 	}

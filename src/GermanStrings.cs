@@ -1,13 +1,13 @@
 /// <summary>
 /// Adds no entries and only reports LanguageCode.Deutsch.
 /// </summary>
-public sealed class GermanStrings : LocalizationBase
+public sealed class GermanStrings : TranslationStore
 {
 	public GermanStrings()
 	{
 	}
 
-	public override LanguageCode GetLanguageCode()
+	public override LanguageCode ResolveLanguageCode()
 	{
 		return LanguageCode.Deutsch;
 	}

@@ -6,18 +6,8 @@
 // gr√¢ce √† un outil, tel que ResGen ou Visual Studio.
 // Pour ajouter ou supprimer un membre, modifiez votre fichier .ResX, puis r√©ex√©cutez ResGen
 // avec l'option /str ou reconstruisez votre projet VS.
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-internal sealed class ImageResources {
-    
-    private static global::System.Resources.ResourceManager resourceMan;
-    
-    private static global::System.Globalization.CultureInfo resourceCulture;
-    
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-    internal ImageResources() {
-    }
+internal sealed partial class ImageResources {
     
     /// <summary>
     ///   Retourne l'instance de ResourceManager mise en cache utilis√©e par cette classe.
@@ -29,20 +19,6 @@ internal sealed class ImageResources {
             resourceMan = temp;
         }
         return resourceMan;
-    }
-    
-    /// <summary>
-    ///   Remplace la propri√©t√© CurrentUICulture du thread actuel pour toutes
-    ///   les recherches de ressources √† l'aide de cette classe de ressource fortement typ√©e.
-    /// </summary>
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    internal static global::System.Globalization.CultureInfo GetResourceCulture() {
-        return resourceCulture;
-    }
-    
-    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    internal static void SetResourceCulture(System.Globalization.CultureInfo value) {
-        resourceCulture = value;
     }
     
     /// <summary>

@@ -3,24 +3,13 @@
 /// </summary>
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-internal sealed class ImageResources {
+internal sealed partial class ImageResources {
     
     private static global::System.Resources.ResourceManager resourceMan;
     
     private static global::System.Globalization.CultureInfo resourceCulture;
     
     internal ImageResources() {
-    }
-    
-    /// <summary>
-    ///   Returns the cached ResourceManager instance used by this class.
-    /// </summary>
-    internal static global::System.Resources.ResourceManager GetResourceManager() {
-        if (object.ReferenceEquals(resourceMan, null)) {
-            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(StringLookup.ur(567712510), typeof(ImageResources).Assembly);
-            resourceMan = temp;
-        }
-        return resourceMan;
     }
     
     /// <summary>

@@ -65,7 +65,7 @@ internal sealed class Program
 					Logger.LogToFile(StringLookup.ur(567731236));
 					if (MessageBox.Show(StringLookup.ur(567731252), StringLookup.ur(567696869), MessageBoxButtons.YesNo) == DialogResult.Yes)
 					{
-						ExternalLauncher.agi(StringLookup.ur(567678799));
+						ActionHelper.StartURL(StringLookup.ur(567678799), false, 0, string.Empty);
 					}
 					return;
 				}

@@ -8,10 +8,6 @@ using System.Text;
 
 using Microsoft.Win32;
 
-using com.clicktoframework.ClickTo;
-using com.clicktoframework.ClickTo.PEMapper;
-using com.clicktoframework.Kernel;
-using com.clicktoframework.utility;
 
 namespace clicktoapp
 {

@@ -4,13 +4,9 @@ using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 
-using com.clicktoframework.ClickTo.PEMapper;
-using com.clicktoframework.Kernel;
 
 using System.Collections;
 
-using com.clicktoframework.ClickTo;
-using com.clicktoframework.utility;
 
 namespace clicktoapp
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Drawing;
 
-using com.clicktoframework.ClickTo.PEMapper;
 using System.Reflection;
 
 using System.Windows.Forms;
-using com.clicktoframework.utility;
-using com.clicktoframework.Kernel;
 using System.Text;
 
 namespace clicktoapp

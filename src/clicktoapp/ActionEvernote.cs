@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Collections;
 using System.Reflection;
 
-using com.clicktoframework.ClickTo.PEMapper;
-using com.clicktoframework.Kernel;
 
 namespace clicktoapp
 {

@@ -8,9 +8,6 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 using System.Windows.Forms;
 
-using com.clicktoframework.ClickTo.PEMapper;
-using com.clicktoframework.Kernel;
-using com.clicktoframework.utility;
 
 namespace clicktoapp
 {

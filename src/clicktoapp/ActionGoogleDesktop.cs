@@ -38,7 +38,7 @@ namespace clicktoapp
                 {
                     Logger.LogToFile(Resource1.StrActionGDInstallFoldFound+url);
                     _url = url;
-                    this.Web = url + Resource.google_desktop_search_url;
+                    this.Web = url + Resource1.google_desktop_search_url;
                 }
             }
             catch (Exception ex)

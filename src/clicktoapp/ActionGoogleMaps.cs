@@ -27,7 +27,7 @@ namespace clicktoapp
             }
             this.IsWebCall = true;
 
-            this.Web = Resource.google_maps_url + lang + Resource1.StrActionGoogleMapsUrl;
+            this.Web = Resource1.google_maps_url + lang + Resource1.StrActionGoogleMapsUrl;
             // Text length limit of 200, the same as the encyclopedia lookup.
             this.MaxTextLen = 200;
         }

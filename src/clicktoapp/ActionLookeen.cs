@@ -1,7 +1,5 @@
 using System;
 using System.Collections;
-using click.to.utils;
-using clicktoframework;
 
 namespace clicktoapp
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using clicktoframework;
-using Microsoft.Office.Interop.Outlook;
 
 namespace clicktoapp
 {

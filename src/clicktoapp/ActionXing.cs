@@ -77,7 +77,7 @@ namespace clicktoapp
 					// The URL has no {TXT} placeholder, so every call gets the same address unless
 					// Web is changed.
 					string line = Web.Replace("{TXT}", arr[i]);
-					new Launcher(line, true, 1000, string.Empty);
+					ActionHelper.StartURL(line, true, 1000, string.Empty);
 				}
 			}
 			catch (Exception e)
