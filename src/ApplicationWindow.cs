@@ -103,7 +103,7 @@ public sealed class ApplicationWindow : Form
 		ActionContent content;
 		try
 		{
-			content = ActionContent.FromData(Clipboard.GetDataObject());
+			content = ActionContent.FromClipboard();
 		}
 		catch (Exception ex)
 		{

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Specialized;
 using System.Drawing;
 using System.IO;
 using System.Web;
@@ -43,54 +44,45 @@ namespace clicktoapp
 		}
 
 		/// <summary>
-		/// Reads text, HTML, files and image from a clipboard data object.
+		/// Reads files, text, HTML and image from the clipboard.
 		/// </summary>
-		public static ActionContent FromData(IDataObject data)
+		public static ActionContent FromClipboard()
 		{
 			ActionContent content = new ActionContent();
-			if (data == null)
+			// Mono answers ContainsFileDropList loosely and then gives null.
+			StringCollection files = Clipboard.ContainsFileDropList() ? Clipboard.GetFileDropList() : null;
+			if (files != null)
 			{
-				return content;
-			}
-			if (data.GetDataPresent(DataFormats.FileDrop))
-			{
-				string[] files = data.GetData(DataFormats.FileDrop) as string[];
-				if (files != null && files.Length > 0)
+				foreach (string file in files)
 				{
-					content.Files.AddRange(files);
-					content.Type = ClipDataType.Files;
+					content.Files.Add(file);
 				}
+				content.Type = content.Files.Count > 0 ? ClipDataType.Files : ClipDataType.None;
 			}
-			if (data.GetDataPresent(DataFormats.Html))
+			if (Clipboard.ContainsText(TextDataFormat.Html))
 			{
-				string html = data.GetData(DataFormats.Html) as string;
-				if (!string.IsNullOrEmpty(html))
-				{
-					content.SourceURL = ReadHeader(html, "SourceURL:");
-					int start = html.IndexOf('<');
-					content.HTML = start >= 0 ? html.Substring(start) : html;
-				}
+				string html = Clipboard.GetText(TextDataFormat.Html);
+				content.SourceURL = ReadHeader(html, "SourceURL:");
+				int start = html.IndexOf('<');
+				content.HTML = start >= 0 ? html.Substring(start) : html;
 			}
-			if (data.GetDataPresent(DataFormats.UnicodeText) || data.GetDataPresent(DataFormats.Text))
+			if (Clipboard.ContainsText())
 			{
-				content.Text = (data.GetData(DataFormats.UnicodeText) ?? data.GetData(DataFormats.Text)) as string ?? string.Empty;
+				content.Text = Clipboard.GetText();
 				if (content.Type == ClipDataType.None && content.Text != string.Empty)
 				{
 					content.Type = ClipDataType.Text;
 				}
 			}
-			if (data.GetDataPresent("PNG") && data.GetData("PNG") is Stream)
+			if (content.Type == ClipDataType.None && Clipboard.ContainsData("PNG") && Clipboard.GetData("PNG") is Stream)
 			{
-				content.Image = Image.FromStream((Stream)data.GetData("PNG"));
+				content.Image = Image.FromStream((Stream)Clipboard.GetData("PNG"));
 				content.Type = ClipDataType.Png;
 			}
-			else if (data.GetDataPresent(DataFormats.Bitmap))
+			else if (content.Type == ClipDataType.None && Clipboard.ContainsImage())
 			{
-				content.Image = data.GetData(DataFormats.Bitmap) as Image;
-				if (content.Image != null)
-				{
-					content.Type = ClipDataType.Image;
-				}
+				content.Image = Clipboard.GetImage();
+				content.Type = content.Image != null ? ClipDataType.Image : ClipDataType.None;
 			}
 			return content;
 		}
