@@ -164,7 +164,9 @@ public sealed class ApplicationWindow : Form
 	internal void BuildMenu(ActionContent content)
 	{
 		actionMenu.Items.Clear();
-		foreach (ClickAction action in actions)
+		ArrayList offered = new ArrayList(actions);
+		offered.AddRange(CustomizedAction.GetCustomActions());
+		foreach (ClickAction action in offered)
 		{
 			if (action.IsQuickView)
 			{

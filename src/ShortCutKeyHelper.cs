@@ -47,7 +47,7 @@ public sealed class ShortCutKeyHelper
 	/// </summary>
 	public static ShortCutKey ParseShortCutKey(string text)
 	{
-		if (text == Localizer.GetText("Commands._None") || text == string.Empty)
+		if (text == Translator.Translate("Commands._None") || text == string.Empty)
 		{
 			return ShortCutKey.None;
 		}

@@ -14,7 +14,7 @@ namespace clicktoapp
 	{
 		public ActionAddCustomAction()
 		{
-			this.Name = Localizer.GetText("ClickToApp.Action.NewCustomCommand");
+			this.Name = Translator.Translate("ClickToApp.Action.NewCustomCommand");
 		}
 		
 		public override Image GetImage()

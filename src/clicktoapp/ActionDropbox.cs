@@ -29,7 +29,7 @@ namespace clicktoapp
             string fn = string.Empty;
             try
             {
-                fn = ContentParser.GetValueString(ResourceKeys.GetString(1873349989), ResourceKeys.GetString(1873349964), string.Empty);
+                fn = ContentParser.ReadString(ResourceKeys.GetString(1873349989), ResourceKeys.GetString(1873349964), string.Empty);
                 if (fn != string.Empty && fn != null)
                     return true;
             }

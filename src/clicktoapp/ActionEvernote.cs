@@ -32,7 +32,7 @@ namespace clicktoapp
             string s = string.Empty;
             try
             {
-                s = ContentParser.GetValueString(ResourceKeys.GetString(1873360052), string.Empty, string.Empty);
+                s = ContentParser.ReadString(ResourceKeys.GetString(1873360052), string.Empty, string.Empty);
                 if (s != string.Empty && s != null)
                 {
                     _url = s;
@@ -41,7 +41,7 @@ namespace clicktoapp
                     Command = _url;
                     Bitmap bmp = ImageLoader.ExtractIconFromFile(_url);
                     Args = ResourceKeys.GetString(1873359960);
-                    SetResizedBitmap(bmp);
+                    SetImages(bmp);
                 }
             }
             catch (Exception ex)

@@ -34,7 +34,7 @@ namespace clicktoapp
             string path = string.Empty;
             try
             {
-                path = ExternalLauncher.agm(StringLookup.ur(567684017), String.Empty, String.Empty);
+                path = ContentParser.ReadString(StringLookup.ur(567684017), String.Empty, String.Empty);
                 // A null or empty path counts as not found, and any earlier _url stays in place.
                 if (path != string.Empty && path != null)
                 {
@@ -43,7 +43,7 @@ namespace clicktoapp
                     IsWebCall = false;
                     Command = _url;
                     // The icon is taken from the located executable before the images are set.
-                    System.Drawing.Bitmap bitmap = ImageFactory.fb(_url);
+                    System.Drawing.Bitmap bitmap = ImageLoader.ExtractIconFromFile(_url);
                     Args = StringLookup.ur(567683848);
                     SetImages(bitmap);
                 }

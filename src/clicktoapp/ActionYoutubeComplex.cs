@@ -108,7 +108,7 @@ namespace clicktoapp
 			//Enter username and password for each call
 			if( password == string.Empty || usr == string.Empty || password == ResourceKeys.GetString(1873362955) || usr == ResourceKeys.GetString(1873362955) )
 			{
-				CredentialsInputBox sc = new CredentialsInputBox(string.Empty, string.Empty, Localizer.Translate(ResourceKeys.GetString(1873362947)), "Youtube");	
+				CredentialsInputBox sc = new CredentialsInputBox(string.Empty, string.Empty, Translator.Translate(ResourceKeys.GetString(1873362947)), "Youtube");	
 
 				if( sc.ShowDialog() == System.Windows.Forms.DialogResult.OK )
 				{
