@@ -1,125 +1,75 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using clicktoapp;
-
-public sealed class MainForm : BaseForm
+public sealed class MainForm : PageNavigatorForm
 {
-	#region "Attributes"
-	private const uint LVM_SETICONSPACING = 0x1035;
-	private IContainer components;
-	private ImageList imageList;
-	private DockHostPanel dockHostPanel;
-	private Panel logoPanel;
-	private HostWindow hostWindow;
-	#endregion
-	#region "Methods & Functions"
-	[DllImport("user32.dll", EntryPoint = "SendMessage")]
-	public static extern IntPtr SendMessage(IntPtr hWnd, uint msg, IntPtr wParam, IntPtr lParam);
+	private System.ComponentModel.IContainer components;
 
-	#region "public_functions"
-	public MainForm(HostWindow host)
+	/// <summary>
+	/// Starts as accepted until SetAccepted changes it.
+	/// </summary>
+	private bool accepted = true;
+
+	private string statusMessage = string.Empty;
+
+	public bool checkForUpdates = true;
+
+	public bool autoStart = true;
+
+	public MainForm()
 	{
-		DoubleBuffered = true;
-		hostWindow = host;
-		Font = hostWindow.Font;
-		InitializeComponent();
-		dockHostPanel.rr = ScreenPosition.DockTop;
-		dockHostPanel.rs(ScreenPosition.DockTop);
-		DoubleBuffered = true;
-		// This runs after InitializeComponent, so it overrides the Dpi scaling mode set there.
-		AutoScaleMode = AutoScaleMode.None;
+		this.InitializeComponent();
+		// Set after InitializeComponent so the designer sizes stay unscaled.
+		this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+		// Replaces the title set in InitializeComponent.
+		this.Text = "Info";
 	}
-	public HostWindow GetHostWindow()
+
+	public bool GetAccepted()
 	{
-		return hostWindow;
+		return this.accepted;
 	}
-	public void SetHostWindow(HostWindow host)
+
+	public void SetAccepted(bool value)
 	{
-		hostWindow = host;
+		this.accepted = value;
 	}
-	public int PackCoordinates(short low, short high)
+
+	public string GetStatusMessage()
 	{
-		// The low word is cast to ushort so a negative value cannot sign-extend into the high
-		// word. For example, low = -1 and high = 2 gives 0x0002FFFF.
-		return (ushort)low | high << 16;
+		return this.statusMessage;
 	}
-	public void SendListViewPackedMessage(ListView listView, short x, short y)
+
+	public void SetStatusMessage(string value)
 	{
-		// LVM_SETICONSPACING reads the horizontal spacing from the low word of lParam and the
-		// vertical spacing from the high word.
-		SendMessage(listView.Handle, LVM_SETICONSPACING, IntPtr.Zero, (IntPtr)PackCoordinates(x, y));
+		this.statusMessage = value;
 	}
-	#endregion
-	#region "private_functions"
+
+	public void AddPanels()
+	{
+		// The pages are added in this fixed order, with WarningForm last.
+		base.GetPages().Add(new SetupPage(this));
+		base.GetPages().Add(new LicensePage(this));
+		base.GetPages().Add(new OptionsPage(this));
+		base.GetPages().Add(new WarningForm(this));
+	}
+
 	protected override void Dispose(bool disposing)
 	{
-		if (disposing && components != null)
+		if (disposing && this.components != null)
 		{
-			components.Dispose();
+			this.components.Dispose();
 		}
 		base.Dispose(disposing);
 	}
+
 	private void InitializeComponent()
 	{
-		components = new Container();
-		ComponentResourceManager resources = new ComponentResourceManager(typeof(MainForm));
-		imageList = new ImageList(components);
-		dockHostPanel = new DockHostPanel();
-		logoPanel = new Panel();
-		SuspendLayout();
-		// 
-		// imageList
-		// 
-		imageList.ImageStream = (ImageListStreamer)resources.GetObject(StringLookup.ur(567679994));
-		imageList.TransparentColor = Color.Transparent;
-		imageList.Images.SetKeyName(0, StringLookup.ur(567680408));
-		imageList.Images.SetKeyName(1, StringLookup.ur(567680430));
-		imageList.Images.SetKeyName(2, StringLookup.ur(567680432));
-		imageList.Images.SetKeyName(3, StringLookup.ur(567680452));
-		imageList.Images.SetKeyName(4, StringLookup.ur(567680471));
-		imageList.Images.SetKeyName(5, StringLookup.ur(567680509));
-		// 
-		// dockHostPanel
-		// 
-		dockHostPanel.BackColor = Color.White;
-		dockHostPanel.Location = new Point(231, 127);
-		dockHostPanel.Name = StringLookup.ur(567702754);
-		dockHostPanel.Size = new Size(377, 345);
-		dockHostPanel.TabIndex = 1;
-		// 
-		// logoPanel
-		// 
-		logoPanel.BackgroundImage = (Image)resources.GetObject(StringLookup.ur(567688450));
-		logoPanel.BackgroundImageLayout = ImageLayout.None;
-		logoPanel.Location = new Point(60, 24);
-		logoPanel.Name = StringLookup.ur(567676940);
-		logoPanel.Size = new Size(711, 81);
-		logoPanel.TabIndex = 2;
-		// 
-		// MainForm
-		// 
-		AutoScaleDimensions = new SizeF(96F, 96F);
-		AutoScaleMode = AutoScaleMode.Dpi;
-		BackColor = Color.Transparent;
-		Controls.Add(logoPanel);
-		Controls.Add(dockHostPanel);
-		Name = StringLookup.ur(567733140);
-		acp(new CancelEventHandler(OnPageLoading));
-		acp(new PageChangedHandler(OnPageChanged));
-		ResumeLayout(false);
+		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
+		this.SuspendLayout();
+		this.AcceptButton = nextButton;
+		base.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
+		this.ClientSize = new System.Drawing.Size(638, 530);
+		this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
+		this.Name = "MainForm";
+		this.Text = "Hilfe zu ClickToApp";
+		this.ResumeLayout(false);
 	}
-	private void OnPageLoading(object sender, CancelEventArgs e)
-	{
-		acp(NavigationButtons.Back | NavigationButtons.Next);
-	}
-	private void OnPageChanged(object sender, PageChangingEventArgs e)
-	{
-		// The dock position is saved every time the page changes.
-		AppSettings.SetScreenPosition(dockHostPanel.rr);
-	}
-	#endregion
-	#endregion
 }

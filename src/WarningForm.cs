@@ -1,4 +1,4 @@
-public sealed class WarningForm : DefaultWindowForm
+public sealed class WarningForm : WizardPage
 {
 	private System.ComponentModel.IContainer components;
 

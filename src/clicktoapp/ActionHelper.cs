@@ -137,6 +137,35 @@ namespace clicktoapp
 			}
 		}
 
+		/// <summary>
+		/// Opens the settings wizard; when it finishes, the start-up file follows its choice.
+		/// </summary>
+		public static void ShowPreference()
+		{
+			MainForm wizard = new MainForm();
+			wizard.AddPanels();
+			if (wizard.ShowDialog() == DialogResult.OK)
+			{
+				SetAutoStart(wizard.autoStart);
+			}
+		}
+
+		/// <summary>
+		/// Puts a batch file that starts the program at the start-up path, or removes it.
+		/// </summary>
+		internal static void SetAutoStart(bool autoStart)
+		{
+			string path = DeploymentInfo.GetStartupShortcutPath(AppSettings.productName, ShortcutKind.Batch);
+			if (autoStart)
+			{
+				File.WriteAllText(path, "@start \"\" \"" + Application.ExecutablePath + "\"\r\n");
+			}
+			else if (File.Exists(path))
+			{
+				File.Delete(path);
+			}
+		}
+
 		public static void SendKeyDelayed(int ms)
 		{
 			Thread.Sleep(ms);
