@@ -20,6 +20,10 @@ public sealed class ApplicationWindow : Form
 	private readonly Label messageLabel = new Label();
 	private string lastSignature;
 	private bool errorShown;
+	/// <summary>
+	/// What happened in this session, for the statistics screen.
+	/// </summary>
+	public readonly Stats gq = new Stats();
 
 	[DllImport("user32.dll")]
 	private static extern IntPtr GetForegroundWindow();
@@ -135,6 +139,12 @@ public sealed class ApplicationWindow : Form
 			content.DocumentWindowTitle = title.ToString();
 		}
 		history.Add(content);
+		gq.CountCopys++;
+		int split = content.DocumentWindowTitle.LastIndexOf(" - ");
+		if (split >= 0)
+		{
+			gq.CountApp(content.DocumentWindowTitle.Substring(split + 3));
+		}
 		if (content.Text != string.Empty)
 		{
 			ActionHelper.LastText = content.Text;
@@ -192,7 +202,14 @@ public sealed class ApplicationWindow : Form
 			ToolStripMenuItem item = new ToolStripMenuItem(preview, image);
 			item.ToolTipText = description;
 			item.Tag = action;
-			item.Click += delegate { Run(action, content); };
+			item.Click += delegate
+			{
+				gq.CountClicks++;
+				if (Run(action, content))
+				{
+					gq.CountWindowsChangeAfterCC++;
+				}
+			};
 			actionMenu.Items.Add(item);
 		}
 	}
@@ -236,6 +253,11 @@ public sealed class ApplicationWindow : Form
 			string toCopy;
 			string website;
 			bool ok = action.Start(content, history, out msg, out toCopy, out website);
+			if (ok)
+			{
+				gq.CountUses++;
+				gq.CountAction(action.Name);
+			}
 			if (toCopy != string.Empty)
 			{
 				Clipboard.SetText(toCopy);

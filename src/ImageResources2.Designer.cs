@@ -1,18 +1,19 @@
+namespace clicktoapp.Properties {
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-internal sealed class ImageResources2 {
+internal sealed class Resources {
     
     private static global::System.Resources.ResourceManager resourceMan;
     
     private static global::System.Globalization.CultureInfo resourceCulture;
     
     [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-    internal ImageResources2() {
+    internal Resources() {
     }
     
     internal static global::System.Resources.ResourceManager GetResourceManager() {
         if (object.ReferenceEquals(resourceMan, null)) {
-            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("clicktoapp.Properties.Resources", typeof(ImageResources2).Assembly);
+            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("clicktoapp.Properties.Resources", typeof(Resources).Assembly);
             resourceMan = temp;
         }
         return resourceMan;
@@ -24,6 +25,10 @@ internal sealed class ImageResources2 {
     
     internal static void SetResourceCulture(global::System.Globalization.CultureInfo value) {
         resourceCulture = value;
+    }
+    
+    internal static System.Drawing.Bitmap SW401 {
+        get { return (System.Drawing.Bitmap)GetResourceManager().GetObject("SW401", resourceCulture); }
     }
     
     internal static System.Drawing.Bitmap pdfIcon() {
@@ -935,4 +940,5 @@ internal sealed class ImageResources2 {
         object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354625), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
+}
 }

@@ -26,11 +26,11 @@ internal static class Stubs
 	}
 
 	/// <summary>
-	/// What the stand-ins recorded, waiting up to five seconds for the first line.
+	/// What the stand-ins recorded, waiting up to five seconds for that many lines.
 	/// </summary>
-	public static string Read(string log)
+	public static string Read(string log, int lines = 1)
 	{
-		for (int i = 0; i < 50 && new FileInfo(log).Length == 0; i++)
+		for (int i = 0; i < 50 && File.ReadAllLines(log).Length < lines; i++)
 		{
 			Thread.Sleep(100);
 		}

@@ -10,7 +10,19 @@ using Xunit;
 
 public class WindowFixture : IDisposable
 {
-	public readonly ApplicationWindow Window = new ApplicationWindow();
+	public readonly ApplicationWindow Window;
+
+	/// <summary>
+	/// A mail program is stored first, so that the mail action does not ask for one.
+	/// </summary>
+	public WindowFixture()
+	{
+		if (Repository.GetValueString("Mail", "client") == string.Empty)
+		{
+			Repository.SetValueString("Mail", "client", "Other", false, true);
+		}
+		Window = new ApplicationWindow();
+	}
 
 	public void Dispose()
 	{

@@ -158,8 +158,9 @@ public class WizardTests
 		string startup = Path.GetFullPath(DeploymentInfo.GetStartupShortcutPath(AppSettings.productName, ShortcutKind.Batch));
 		try
 		{
-			using (ApplicationWindow window = new ApplicationWindow())
+			using (WindowFixture fixture = new WindowFixture())
 			{
+				ApplicationWindow window = fixture.Window;
 				NoOpAction preferences = window.Actions.OfType<NoOpAction>().Single();
 				foreach (bool autoStart in new[] { true, false })
 				{

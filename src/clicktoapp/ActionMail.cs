@@ -32,9 +32,9 @@ namespace clicktoapp
             msg = String.Empty;
             // Name follows the detected mail client. Any other value leaves Name unchanged, and
             // Install always returns true.
-            if (MailDispatcher.sb() == MailApp.Outlook) Name = StringLookup.ur(567701106);
-            if (MailDispatcher.sb() == MailApp.Thunderbird) Name = StringLookup.ur(567698992);
-            if (MailDispatcher.sb() == MailApp.Other) Name = StringLookup.ur(567699010);
+            if (FileSaver.MailClient == MailApp.Outlook) Name = StringLookup.ur(567701106);
+            if (FileSaver.MailClient == MailApp.Thunderbird) Name = StringLookup.ur(567698992);
+            if (FileSaver.MailClient == MailApp.Other) Name = StringLookup.ur(567699010);
             return true;
         }
 
@@ -49,7 +49,7 @@ namespace clicktoapp
         {
             toolTipDescription = string.Empty;
             // When a recipient is found in the text, it replaces Name as the preview.
-            string recipient = ExternalLauncher.agj(currentContent.Text);
+            string recipient = ContentParser.GetFirstEmailAdress(currentContent.Text);
             if (recipient != String.Empty)
             {
                 toolTipDescription = StringLookup.ur(567699038) + recipient;
@@ -68,8 +68,8 @@ namespace clicktoapp
         {
             // Only Outlook and Thunderbird have their own icons, and every other client gets the
             // generic set. The client is queried again on each call.
-            if (MailDispatcher.sb() == MailApp.Outlook) return IconProvider.atc();
-            if (MailDispatcher.sb() == MailApp.Thunderbird) return IconProvider.awl();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.atc();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awl();
             return IconProvider.arp();
         }
 
@@ -79,8 +79,8 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage80()
         {
-            if (MailDispatcher.sb() == MailApp.Outlook) return IconProvider.atf();
-            if (MailDispatcher.sb() == MailApp.Thunderbird) return IconProvider.awo();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.atf();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awo();
             return IconProvider.ars();
         }
 
@@ -90,8 +90,8 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage16()
         {
-            if (MailDispatcher.sb() == MailApp.Outlook) return IconProvider.baf();
-            if (MailDispatcher.sb() == MailApp.Thunderbird) return IconProvider.awk();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.baf();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awk();
             return IconProvider.aro();
         }
 
@@ -102,8 +102,8 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage48()
         {
-            if (MailDispatcher.sb() == MailApp.Outlook) return IconProvider.atd();
-            if (MailDispatcher.sb() == MailApp.Thunderbird) return IconProvider.awm();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.atd();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awm();
             return IconProvider.arq();
         }
 
@@ -113,8 +113,8 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage64()
         {
-            if (MailDispatcher.sb() == MailApp.Outlook) return IconProvider.ate();
-            if (MailDispatcher.sb() == MailApp.Thunderbird) return IconProvider.awn();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.ate();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awn();
             return IconProvider.arr();
         }
 
@@ -130,9 +130,9 @@ namespace clicktoapp
             msg = String.Empty;
             // Only Outlook needs the dispatcher check, and its result decides Init. Other clients
             // always succeed.
-            if (MailDispatcher.sb() == MailApp.Outlook)
+            if (FileSaver.MailClient == MailApp.Outlook)
             {
-                return MailDispatcher.sb(false, out msg);
+                return FileSaver.SetOutlookDefaultMailClient(false, out msg);
             }
             return true;
         }
@@ -152,7 +152,7 @@ namespace clicktoapp
             // This starts as the whole captured text and is trimmed to the message body below.
             string recipient = currentContent.Text;
             // First we locate the recipient.
-            string contact = ExternalLauncher.agj(recipient);
+            string contact = ContentParser.GetFirstEmailAdress(recipient);
             // Remove the command intro.
             string commandIntro = StringLookup.ur(567698825);
             // The intro is matched against the lowercased text, so only a lowercase intro can
@@ -180,15 +180,15 @@ namespace clicktoapp
             {
                 // With HTML present, the plain message built above is discarded and the converted
                 // HTML is used instead, with the link appended after it.
-                stringmessage = ExternalLauncher.agq(currentContent.HTML);
+                stringmessage = ContentParser.HtmlToText(currentContent.HTML);
                 if (currentContent.SourceURL != string.Empty) stringmessage = stringmessage + StringLookup.ur(567698920) + currentContent.SourceURL;
                 // The two dispatch calls differ only in the seventh argument, which is true for
                 // the HTML body.
-                bout = MailDispatcher.sb(contact, string.Empty, stringmessage, currentContent.Files, currentContent.Image, out msg, true, true);
+                bout = FileSaver.ClickToMail(contact, string.Empty, stringmessage, currentContent.Files, currentContent.Image, out msg, true);
             }
             else
             {
-                bout = MailDispatcher.sb(contact, string.Empty, stringmessage, currentContent.Files, currentContent.Image, out msg, false, true);
+                bout = FileSaver.ClickToMail(contact, string.Empty, stringmessage, currentContent.Files, currentContent.Image, out msg, false);
             }
             return bout;
            
