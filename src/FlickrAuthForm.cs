@@ -33,7 +33,7 @@ public sealed class FlickrAuthForm : Form
 	{
 		Text = StringLookup.ur(567734188);
 		TopMost = true;
-		Flickr flickr = new Flickr(FlickrCredentials.lb, FlickrCredentials.lc);
+		Flickr flickr = new Flickr(clicktoapp.Resources.ApiKey, clicktoapp.Resources.SharedSecret);
 		// The frob is kept so that okButton_Click can exchange it for a token. That exchange only
 		// succeeds after the user has approved access in the browser.
 		frob = flickr.AuthGetFrob();
@@ -41,7 +41,7 @@ public sealed class FlickrAuthForm : Form
 		clicktoapp.Logger.LogToFile(StringLookup.ur(567734194));
 		// The URL opens in the default browser for the user. The hidden WebBrowser loads it as
 		// well.
-		Process.Start(url);
+		ActionHelper.StartURL(url, false, 0, string.Empty);
 		webBrowser.Navigate(url);
 	}
 	private void cancelButton_Click(object sender, EventArgs e)
@@ -70,7 +70,7 @@ public sealed class FlickrAuthForm : Form
 	}
 	private void okButton_Click(object sender, EventArgs e)
 	{
-		Flickr flickr = new Flickr(FlickrCredentials.lb, FlickrCredentials.lc);
+		Flickr flickr = new Flickr(clicktoapp.Resources.ApiKey, clicktoapp.Resources.SharedSecret);
 		// The remember flag is captured even when getting the token fails.
 		SetRememberLogin(rememberCheckBox.Checked);
 		try

@@ -144,6 +144,14 @@ public class WindowTests : IClassFixture<WindowFixture>
 		Assert.Equal(ClipDataType.Files, content.Type);
 		Assert.Equal(new ArrayList { "/tmp/a.png" }, content.Files);
 
+		Clipboard.SetText("file:///tmp/a.png\r\nfile:///tmp/b%20c.mov\r\n");
+		content = ActionContent.FromClipboard();
+		Assert.Equal(ClipDataType.Files, content.Type);
+		Assert.Equal(new ArrayList { "/tmp/a.png", "/tmp/b c.mov" }, content.Files);
+		Assert.Equal(string.Empty, content.Text);
+		Clipboard.SetText("file:///tmp/a.png\nnot a file");
+		Assert.Equal(ClipDataType.Text, ActionContent.FromClipboard().Type);
+
 		DataObject data = new DataObject();
 		data.SetData(DataFormats.Html, "Version:0.9\r\nSourceURL:http://example.org/p\r\n<html>hi</html>");
 		data.SetData(DataFormats.UnicodeText, "hi");

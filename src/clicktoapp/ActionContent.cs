@@ -69,6 +69,7 @@ namespace clicktoapp
 			if (Clipboard.ContainsText())
 			{
 				content.Text = Clipboard.GetText();
+				ReadFileAddresses(content);
 				if (content.Type == ClipDataType.None && content.Text != string.Empty)
 				{
 					content.Type = ClipDataType.Text;
@@ -85,6 +86,30 @@ namespace clicktoapp
 				content.Type = content.Image != null ? ClipDataType.Image : ClipDataType.None;
 			}
 			return content;
+		}
+
+		/// <summary>
+		/// Copied files reach mono from other programs only as a text of file:// addresses, one a
+		/// line; such a text becomes the file list.
+		/// </summary>
+		private static void ReadFileAddresses(ActionContent content)
+		{
+			if (content.Files.Count > 0 || !content.Text.StartsWith("file://"))
+			{
+				return;
+			}
+			foreach (string line in content.Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+			{
+				Uri uri;
+				if (!Uri.TryCreate(line, UriKind.Absolute, out uri) || !uri.IsFile)
+				{
+					content.Files.Clear();
+					return;
+				}
+				content.Files.Add(uri.LocalPath);
+			}
+			content.Text = string.Empty;
+			content.Type = ClipDataType.Files;
 		}
 
 		private static string ReadHeader(string html, string key)

@@ -190,14 +190,14 @@ namespace clicktoapp
 			}
 			if (AccessKey == string.Empty || AccessKey == null)
 			{
-				DialogFlickr dialog = new DialogFlickr();
+				FlickrAuthForm dialog = new FlickrAuthForm();
 				if (dialog.ShowDialog() == DialogResult.OK)
 				{
-					AccessKey = dialog.getAccessKey();
+					AccessKey = dialog.GetAuthToken();
 					if (AccessKey != string.Empty && AccessKey != null)
 					{					
 						Logger.LogToFile("using flickr acess key: ***");
-						SavePwd = dialog.getSavePwd();
+						SavePwd = dialog.GetRememberLogin();
 						return true;
 					}					
 					return false;					
