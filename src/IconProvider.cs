@@ -80,7 +80,10 @@ internal static class IconProvider
 		return Lookup("baf");
 	}
 
-	private static Image Lookup(string name)
+	/// <summary>
+	/// The image of that name in the ImageResources set, or null.
+	/// </summary>
+	internal static Image Lookup(string name)
 	{
 		return (Image)ImageResources.GetResourceManager().GetObject(name);
 	}

@@ -9,37 +9,32 @@ namespace click.to
 	{
 		internal static Image imag_90__logo_png()
 		{
-			return Lookup("imag_90__logo_png");
+			return IconProvider.Lookup("imag_90__logo_png");
 		}
 
 		internal static Image imag_logo_png()
 		{
-			return Lookup("imag_logo_png");
+			return IconProvider.Lookup("imag_logo_png");
 		}
 
 		internal static Image imag_90__xing_png()
 		{
-			return Lookup("imag_90__xing_png");
+			return IconProvider.Lookup("imag_90__xing_png");
 		}
 
 		internal static Image imag_xing_png()
 		{
-			return Lookup("imag_xing_png");
+			return IconProvider.Lookup("imag_xing_png");
 		}
 
 		internal static Image imag_flickr_white_png()
 		{
-			return Lookup("imag_flickr_white_png");
+			return IconProvider.Lookup("imag_flickr_white_png");
 		}
 
 		internal static Image imag_yt_90()
 		{
-			return Lookup("imag_yt_90");
-		}
-
-		private static Image Lookup(string name)
-		{
-			return (Image)ImageResources.GetResourceManager().GetObject(name);
+			return IconProvider.Lookup("imag_yt_90");
 		}
 	}
 }
