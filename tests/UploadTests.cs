@@ -157,14 +157,16 @@ public class UploadTests : IClassFixture<WindowFixture>
 	{
 		string msg;
 		ActionExcel excel = new ActionExcel();
-		Assert.Equal(string.Empty, excel.Preview(WindowTests.Text("a;b"), new ArrayList(), out msg));
-		Assert.Equal(excel.Name, excel.Preview(new ActionContent { Type = ClipDataType.Image, Image = new Bitmap(1, 1) }, new ArrayList(), out msg));
+		Assert.Equal(excel.Name, excel.Preview(WindowTests.Text("a;b"), new ArrayList(), out msg));
+		Assert.Equal(string.Empty, excel.Preview(new ActionContent { Type = ClipDataType.Png, Image = new Bitmap(1, 1) }, new ArrayList(), out msg));
 		Registry.ClassesRoot.CreateSubKey(ResourceKeys.GetString(1873355313)).Close();
 		try
 		{
 			Assert.True(excel.IsInstallable(out msg));
+			string log = Stubs.NewLog();
 			Assert.True(window.Run(excel, WindowTests.Text("a;b\tc\nd\n;e")));
 			Assert.Equal("a\tb\tc\nd\n\te\n", File.ReadAllText(ActionHelper.LastFilePath));
+			Assert.EndsWith(ActionHelper.LastFilePath + "\n", Stubs.Read(log));
 		}
 		finally
 		{

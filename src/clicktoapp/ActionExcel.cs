@@ -36,8 +36,8 @@ namespace clicktoapp
         public override string Preview(ActionContent currentContent, ArrayList history, out string toolTipDescription)
         {
             toolTipDescription = string.Empty;
-            // Offered only for Png or Image content.
-            if (currentContent.Type == ClipDataType.Png || currentContent.Type == ClipDataType.Image)
+            // Offered for the content that Start converts: text and copied files.
+            if (currentContent.Type == ClipDataType.Text || currentContent.Type == ClipDataType.Files)
             {
                 toolTipDescription = ResourceKeys.GetString(1873355289);
                 return Name;
