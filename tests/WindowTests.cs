@@ -123,7 +123,9 @@ public class WindowTests : IClassFixture<WindowFixture>
 		Assert.DoesNotContain(name, Offered(Text("x")));
 		Assert.Contains(name, Offered(new ActionContent { Type = ClipDataType.Png, Image = new Bitmap(2, 2) }));
 		Assert.Contains(name, Offered(new ActionContent { Type = ClipDataType.Image, Image = new Bitmap(2, 2) }));
+		string log = Stubs.NewLog();
 		Assert.True(window.Run(Action<ActionCmd>(), new ActionContent { Type = ClipDataType.Png }));
+		Assert.Equal("1873374415 \n", Stubs.Read(log));
 	}
 
 	[Fact]
@@ -132,6 +134,11 @@ public class WindowTests : IClassFixture<WindowFixture>
 		string dir = Path.GetTempPath().TrimEnd('/');
 		Assert.Contains(ResourceKeys.GetString(1873349241) + dir, Offered(Text(dir + "/")));
 		Assert.DoesNotContain(Offered(Text("no such thing")), t => t.StartsWith(ResourceKeys.GetString(1873349241)));
+		string folder = Directory.CreateDirectory(Path.Combine(dir, Path.GetRandomFileName(), "v")).FullName;
+		Assert.Contains(ResourceKeys.GetString(1873349241) + folder, Offered(Text(folder + "<br>")));
+		string log = Stubs.NewLog();
+		Assert.True(window.Run(Action<ActionExplorer>(), Text(folder + "<br>")));
+		Assert.Contains(folder + ResourceKeys.GetString(1873376612), Stubs.Read(log));
 	}
 
 	[Fact]

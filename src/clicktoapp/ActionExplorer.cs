@@ -172,11 +172,11 @@ namespace clicktoapp
             if (currentContent.Text != string.Empty)
             {
                 text = currentContent.Text;
-                // The cut also drops the character just before '<'. For example, "C:\x <a>" has
-                // pos 5 and becomes "C:\x". A leading '<' gives an empty string.
+                // The text is cut at '<'. For example, "C:\x<a>" becomes "C:\x". A leading '<'
+                // gives an empty string.
                 int pos = text.IndexOf('<');
                 if (pos != -1)
-                    text = text.Substring(0, Math.Max(0, pos - 1));
+                    text = text.Substring(0, pos);
                 return OpenPath(text, start, out path);
             }
             // Empty text returns true although nothing was opened.
