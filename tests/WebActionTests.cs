@@ -54,7 +54,7 @@ public class WebActionTests : IClassFixture<WindowFixture>
 		Assert.Equal(string.Empty, xing.Preview(new ActionContent { Type = ClipDataType.Files, Text = "x" }, new ArrayList(), out msg));
 		string log = Stubs.NewLog();
 		Assert.True(window.Run(xing, WindowTests.Text("#'a, b'#")));
-		Assert.Equal(2, Stubs.Read(log, 2).Split('\n').Count(l => l.StartsWith("xdg-open http://www.xing.com/")));
+		Assert.Equal("xdg-open http://www.xing.com/app/search?op=discover_terms&terms=a\nxdg-open http://www.xing.com/app/search?op=discover_terms&terms= b\n", Stubs.Read(log, 2));
 	}
 
 	[Fact]

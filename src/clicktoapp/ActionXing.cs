@@ -17,7 +17,7 @@ namespace clicktoapp
 		{
 			base.Name = "XING";
 			base.IsWebCall = true;
-			base.Web = "http://www.xing.com/app/search?op=discover_terms&terms=";
+			base.Web = "http://www.xing.com/app/search?op=discover_terms&terms={TXT}";
 			base.MaxTextLen = 200;
 		}
 	
@@ -74,8 +74,6 @@ namespace clicktoapp
                 string[] arr = s.Split(',');
 				for (int i = 0; i < arr.Length; i++)
 				{
-					// The URL has no {TXT} placeholder, so every call gets the same address unless
-					// Web is changed.
 					string line = Web.Replace("{TXT}", arr[i]);
 					ActionHelper.StartURL(line, true, 1000, string.Empty);
 				}
