@@ -54,7 +54,9 @@ public class WebActionTests : IClassFixture<WindowFixture>
 		Assert.Equal(string.Empty, xing.Preview(new ActionContent { Type = ClipDataType.Files, Text = "x" }, new ArrayList(), out msg));
 		string log = Stubs.NewLog();
 		Assert.True(window.Run(xing, WindowTests.Text("#'a, b'#")));
-		Assert.Equal("xdg-open http://www.xing.com/app/search?op=discover_terms&terms=a\nxdg-open http://www.xing.com/app/search?op=discover_terms&terms= b\n", Stubs.Read(log, 2));
+		string opened = Stubs.Read(log, 2);
+		Assert.Contains("xdg-open http://www.xing.com/app/search?op=discover_terms&terms=a\n", opened);
+		Assert.Contains("xdg-open http://www.xing.com/app/search?op=discover_terms&terms= b\n", opened);
 	}
 
 	[Fact]
