@@ -336,9 +336,11 @@ public class PageNavigatorForm : Form
 	internal void PerformNavigationButton(NavigationButtons buttons)
 	{
 		// When several flags are set, Finish takes priority over Next, and Next over Back.
+		// The Finish button carries no result of its own, so a page that cancels keeps a modal
+		// wizard open; finishButton_Click sets OK only when the page agrees.
 		if ((buttons & NavigationButtons.Finish) == NavigationButtons.Finish)
 		{
-			finishButton.DialogResult = DialogResult.OK;
+			finishButton.DialogResult = DialogResult.None;
 			finishButton.PerformClick();
 			return;
 		}
@@ -380,7 +382,7 @@ public class PageNavigatorForm : Form
 	}
 	protected virtual void OnPageClosing(CancelEventArgs e)
 	{
-		currentPage.__n5a00b81ac3c9c7c419052ddc(e);
+		currentPage?.__n5a00b81ac3c9c7c419052ddc(e);
 	}
 	#endregion
 }

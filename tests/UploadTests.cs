@@ -120,6 +120,8 @@ public class UploadTests : IClassFixture<WindowFixture>
 		Assert.Equal("frames", File.ReadAllText(Path.Combine(uploads, "alice", "clip.mov")));
 		Assert.Equal("secret", Repository.GetValueString("Youtube", "password"));
 		Assert.Null(Registry.GetValue(@"HKEY_CURRENT_USER\SOFTWARE\Velrotro\ClickToApp\Youtube", "password", null));
+		Environment.SetEnvironmentVariable("YOUTUBE_STUB_DIR", video);
+		Assert.False(window.Run(youtube, Files(video)));
 		Repository.SetValueString("Youtube", "password", string.Empty, true, false);
 		using (Timer cancel = OnDialog<CredentialsInputBox>(box => Find(box, "Cancel").PerformClick()))
 		{

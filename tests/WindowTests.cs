@@ -139,6 +139,21 @@ public class WindowTests : IClassFixture<WindowFixture>
 		string log = Stubs.NewLog();
 		Assert.True(window.Run(Action<ActionExplorer>(), Text(folder + "<br>")));
 		Assert.Contains(folder + ResourceKeys.GetString(1873376612), Stubs.Read(log));
+		string file = Path.Combine(folder, ResourceKeys.GetString(1873349164), "notes.txt");
+		using (Timer yes = new Timer { Interval = 100 })
+		{
+			yes.Tick += delegate
+			{
+				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+				if (box != null)
+				{
+					box.DialogResult = DialogResult.Yes;
+				}
+			};
+			yes.Start();
+			Assert.True(window.Run(Action<ActionExplorer>(), Text(file)));
+		}
+		File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
 	}
 
 	[Fact]

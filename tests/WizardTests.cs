@@ -87,18 +87,31 @@ public class WizardTests
 	[Fact]
 	public void FinishClosesWithOkUnlessThePageRefuses()
 	{
-		using (MainForm wizard = Open())
+		using (MainForm wizard = new MainForm())
 		{
+			wizard.AddPanels();
 			WizardPage last = (WizardPage)wizard.GetPages()[3];
 			bool refuse = true;
+			bool stayedOpen = false;
 			last.acp(new PageChangedHandler((s, e) => e.Cancel = refuse));
-			wizard.ShowPageAt(3);
-			wizard.PerformNavigationButton(NavigationButtons.Finish | NavigationButtons.Next);
-			Assert.True(wizard.Visible);
-			refuse = false;
-			wizard.PerformNavigationButton(NavigationButtons.Finish | NavigationButtons.Next);
-			Assert.Equal(DialogResult.OK, wizard.DialogResult);
-			Assert.False(wizard.Visible);
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				if (refuse)
+				{
+					wizard.ShowPageAt(3);
+					wizard.PerformNavigationButton(NavigationButtons.Finish | NavigationButtons.Next);
+					refuse = false;
+					return;
+				}
+				timer.Stop();
+				stayedOpen = wizard.Visible;
+				wizard.PerformNavigationButton(NavigationButtons.Finish | NavigationButtons.Next);
+			};
+			timer.Start();
+			Assert.Equal(DialogResult.OK, wizard.ShowDialog());
+			timer.Dispose();
+			Assert.True(stayedOpen);
 		}
 	}
 
@@ -120,6 +133,12 @@ public class WizardTests
 			Button(wizard, "finishButton").Enabled = false;
 			wizard.Close();
 			Assert.Equal(PanelMode.Closed, warning.GetPanelMode());
+		}
+		using (PageNavigatorForm empty = new PageNavigatorForm())
+		{
+			empty.Show();
+			empty.Close();
+			Assert.False(empty.Visible);
 		}
 	}
 

@@ -58,7 +58,7 @@ namespace clicktoapp
         public override bool Start(ActionContent currentContent, ArrayList history, out string msg)
         {
             msg = string.Empty;
-            // Start always returns true. Any exception from the conversion is swallowed.
+            // An exception from the conversion returns false with its message.
             try
             {
                 if (currentContent.Text != string.Empty)
@@ -85,8 +85,10 @@ namespace clicktoapp
                     ToExcel(currentContent.Files);
                 }
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                msg = e.Message;
+                return false;
             }
             return true;
         }

@@ -118,8 +118,8 @@ namespace clicktoapp
 
         /// <summary>
         /// An existing path is opened first. Otherwise, text that passes isVaildDir leads to an
-        /// offer to create it. After that point, true is returned whether the user agrees, declines
-        /// or creation fails.
+        /// offer to create it. After that point, true is returned whether the user agrees or
+        /// declines; a failed creation returns false with its message.
         /// </summary>
         public override bool Start(ActionContent currentContent, ArrayList history, out string msg)
         {
@@ -147,7 +147,7 @@ namespace clicktoapp
                         // and opens only the directory.
                         if (fi.Name != string.Empty)
                         {//file
-                            System.IO.File.Create(fi.FullName);//create file
+                            System.IO.File.Create(fi.FullName).Dispose();//create file
                             OpenPath(fi.FullName, true, out apath);
                         }
                         else //dir
@@ -159,6 +159,8 @@ namespace clicktoapp
             }
             catch (Exception exc)
             {
+                msg = exc.Message;
+                return false;
             }
 
             return true;

@@ -76,7 +76,7 @@ namespace clicktoapp
                 // Quotes are stripped and the key is wrapped in one pair, so a key with spaces
                 // stays one argument: My Key becomes "My Key".
                 psi.Arguments = "\"" + keystr.Replace("\"", string.Empty) + "\"";
-                Process.Start(psi);
+                Process.Start(psi)?.Dispose();
                 
             }
             finally

@@ -137,8 +137,8 @@ namespace clicktoapp
 
 				//Save document
 				string sExt = ".doc";
-				// This is a string comparison. "14.0" gives .docx and "11.0" gives .doc.
-				if( wordApplication.Version.CompareTo("12.0") != -1 )
+				// Versions compare as numbers: "14.0" gives .docx, "11.0" and "9.0" give .doc.
+				if( new Version(wordApplication.Version) >= new Version(12, 0) )
 					sExt = ".docx";
 
 				string tempFilename = FrameworkSupport.GetTempFilename("Word", sExt);
@@ -156,8 +156,9 @@ namespace clicktoapp
 			}
 			catch (Exception e)
 			{
-				// A failure is only logged. msg stays empty and Start still returns true.
 				Logger.LogToFile("Unable to execute Word action",e);
+				msg = e.Message;
+				return false;
 			}
 			return true;
 		}

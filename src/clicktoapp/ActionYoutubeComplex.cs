@@ -142,6 +142,7 @@ namespace clicktoapp
 		public override bool Start(ActionContent currentContent, ArrayList history, out string msg)
 		{
 			msg = string.Empty;
+			bool ret = true;
 			try
 			{
 				// A captured image goes through Upload before any files do.
@@ -151,7 +152,7 @@ namespace clicktoapp
 					string tmpFilename = FrameworkSupport.GetTempFilename("img", "jpg");
 					currentContent.Image.Save(tmpFilename);
 					//call Youtube to upload video
-					Upload(tmpFilename, out msg, "An image title", "An image description");
+					ret = Upload(tmpFilename, out msg, "An image title", "An image description");
 				}
 				if (currentContent.Files.Count > 0)
 				{
@@ -163,9 +164,9 @@ namespace clicktoapp
 						//Upload only video files
 						if( FrameworkSupport.IsVideoFile(fn) )
 						{
-							// msg is overwritten on each upload, so only the last result survives.
-							// Upload's return value is not checked.
-							Upload(fn, out msg, "An image title", "An image description");
+							// msg is overwritten on each upload, so only the last message survives;
+							// any failed upload makes Start return false.
+							ret = Upload(fn, out msg, "An image title", "An image description") && ret;
 						}
 					}
 				}
@@ -177,7 +178,7 @@ namespace clicktoapp
 				msg = e.Message;
 				return false;
 			}
-			return true;
+			return ret;
 		}
 
 		/// <summary>

@@ -1,0 +1,1 @@
+@start "" "/work/main/src/bin/Debug/net48/Try.exe"
