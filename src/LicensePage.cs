@@ -26,7 +26,7 @@ public sealed class LicensePage : WizardPage
 		acceptBox.CheckedChanged += delegate { Apply(); };
 		Controls.Add(terms);
 		Controls.Add(acceptBox);
-		acp(new System.ComponentModel.CancelEventHandler(delegate { Apply(); }));
+		AddShowingHandler(new System.ComponentModel.CancelEventHandler(delegate { Apply(); }));
 	}
 
 	internal CheckBox AcceptBox
@@ -37,6 +37,6 @@ public sealed class LicensePage : WizardPage
 	private void Apply()
 	{
 		wizard.SetAccepted(acceptBox.Checked);
-		acp(acceptBox.Checked ? NavigationButtons.Back | NavigationButtons.Next : NavigationButtons.Back);
+		SetNavigationButtons(acceptBox.Checked ? NavigationButtons.Back | NavigationButtons.Next : NavigationButtons.Back);
 	}
 }

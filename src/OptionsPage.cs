@@ -112,13 +112,13 @@ public sealed class OptionsPage : WizardPage
 		Controls.Add(logoPanel);
 		Controls.Add(dockHostPanel);
 		Name = StringLookup.ur(567733140);
-		acp(new CancelEventHandler(OnPageLoading));
-		acp(new PageChangedHandler(OnPageChanged));
+		AddShowingHandler(new CancelEventHandler(OnPageLoading));
+		AddPageChangingHandler(new PageChangedHandler(OnPageChanged));
 		ResumeLayout(false);
 	}
 	private void OnPageLoading(object sender, CancelEventArgs e)
 	{
-		acp(NavigationButtons.Back | NavigationButtons.Next);
+		SetNavigationButtons(NavigationButtons.Back | NavigationButtons.Next);
 	}
 	private void OnPageChanged(object sender, PageChangingEventArgs e)
 	{

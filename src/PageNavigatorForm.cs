@@ -137,7 +137,7 @@ public class PageNavigatorForm : Form
 		// pageStrip
 		// 
 		this.pageStrip.Dock = DockStyle.Top;
-		this.pageStrip.adb(PageStripStyle.Default);
+		this.pageStrip.SetStyle(PageStripStyle.Default);
 		this.pageStrip.Location = new System.Drawing.Point(0, 0);
 		this.pageStrip.Name = StringLookup.ur(567731340);
 		this.pageStrip.Size = new System.Drawing.Size(671, 10);
@@ -248,7 +248,7 @@ public class PageNavigatorForm : Form
 		// A cancel restores the previous page.
 		currentPage = page;
 		CancelEventArgs args = new CancelEventArgs();
-		page.__nad4babf71ae39926078f2506(args);
+		page.OnShowing(args);
 		if (args.Cancel)
 		{
 			page.Visible = false;
@@ -312,19 +312,19 @@ public class PageNavigatorForm : Form
 		PageChangingEventArgs args = CreatePageChangingArgs(1);
 		// The current page's handler may cancel the move or change the target name before it is
 		// applied.
-		currentPage.__nad4babf71ae39926078f2506(args);
+		currentPage.OnPageChanging(args);
 		ApplyPageChange(args);
 	}
 	private void backButton_Click(object sender, EventArgs e)
 	{
 		PageChangingEventArgs args = CreatePageChangingArgs(-1);
-		currentPage.__n1326d1e6d178002d916194b3(args);
+		currentPage.OnBack(args);
 		ApplyPageChange(args);
 	}
 	private void finishButton_Click(object sender, EventArgs e)
 	{
 		CancelEventArgs args = new CancelEventArgs();
-		currentPage.__n1326d1e6d178002d916194b3(args);
+		currentPage.OnFinish(args);
 		if (args.Cancel)
 		{
 			return;
@@ -382,7 +382,7 @@ public class PageNavigatorForm : Form
 	}
 	protected virtual void OnPageClosing(CancelEventArgs e)
 	{
-		currentPage?.__n5a00b81ac3c9c7c419052ddc(e);
+		currentPage?.OnClosing(e);
 	}
 	#endregion
 }

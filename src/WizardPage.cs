@@ -41,12 +41,12 @@ public class WizardPage : UserControl
 		Dock = DockStyle.Fill;
 	}
 
-	public void acp(CancelEventHandler handler)
+	public void AddShowingHandler(CancelEventHandler handler)
 	{
 		showing += handler;
 	}
 
-	public void acp(PageChangedHandler handler)
+	public void AddPageChangingHandler(PageChangedHandler handler)
 	{
 		changing += handler;
 	}
@@ -59,7 +59,7 @@ public class WizardPage : UserControl
 	/// <summary>
 	/// Sets the buttons of the navigator that shows this page.
 	/// </summary>
-	public void acp(NavigationButtons buttons)
+	public void SetNavigationButtons(NavigationButtons buttons)
 	{
 		PageNavigatorForm navigator = FindForm() as PageNavigatorForm;
 		if (navigator != null)
@@ -82,14 +82,14 @@ public class WizardPage : UserControl
 	/// The page is shown: Back unless it is the first page, Next or, on the last page, Finish;
 	/// then its own handlers, which may change the buttons or cancel the showing.
 	/// </summary>
-	internal void __nad4babf71ae39926078f2506(CancelEventArgs e)
+	internal void OnShowing(CancelEventArgs e)
 	{
 		PageNavigatorForm navigator = FindForm() as PageNavigatorForm;
 		if (navigator != null)
 		{
 			int index = navigator.GetPages().IndexOf(this);
 			bool last = index == navigator.GetPages().Count - 1;
-			acp((index > 0 ? NavigationButtons.Back : NavigationButtons.None) | (last ? NavigationButtons.Finish : NavigationButtons.Next));
+			SetNavigationButtons((index > 0 ? NavigationButtons.Back : NavigationButtons.None) | (last ? NavigationButtons.Finish : NavigationButtons.Next));
 		}
 		if (showing != null)
 		{
@@ -100,7 +100,7 @@ public class WizardPage : UserControl
 	/// <summary>
 	/// Next is pressed on this page.
 	/// </summary>
-	internal void __nad4babf71ae39926078f2506(PageChangingEventArgs e)
+	internal void OnPageChanging(PageChangingEventArgs e)
 	{
 		if (changing != null)
 		{
@@ -111,26 +111,26 @@ public class WizardPage : UserControl
 	/// <summary>
 	/// Back is pressed on this page.
 	/// </summary>
-	internal void __n1326d1e6d178002d916194b3(PageChangingEventArgs e)
+	internal void OnBack(PageChangingEventArgs e)
 	{
-		__nad4babf71ae39926078f2506(e);
+		OnPageChanging(e);
 	}
 
 	/// <summary>
 	/// Finish is pressed on this page: it is left like on a page change, towards itself.
 	/// </summary>
-	internal void __n1326d1e6d178002d916194b3(CancelEventArgs e)
+	internal void OnFinish(CancelEventArgs e)
 	{
 		PageChangingEventArgs args = new PageChangingEventArgs();
 		args.SetPageName(Name);
-		__nad4babf71ae39926078f2506(args);
+		OnPageChanging(args);
 		e.Cancel = args.Cancel;
 	}
 
 	/// <summary>
 	/// The navigator is being closed while this page is shown.
 	/// </summary>
-	internal void __n5a00b81ac3c9c7c419052ddc(CancelEventArgs e)
+	internal void OnClosing(CancelEventArgs e)
 	{
 		if (closing != null)
 		{
@@ -146,7 +146,7 @@ public sealed class PageTabStrip : Control
 {
 	private PageStripStyle style;
 
-	public void adb(PageStripStyle value)
+	public void SetStyle(PageStripStyle value)
 	{
 		style = value;
 		Invalidate();

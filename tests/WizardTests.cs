@@ -75,7 +75,7 @@ public class WizardTests
 		{
 			wizard.AddPanels();
 			WizardPage refusing = new WizardPage { Name = "Refusing" };
-			refusing.acp(new CancelEventHandler((s, e) => e.Cancel = true));
+			refusing.AddShowingHandler(new CancelEventHandler((s, e) => e.Cancel = true));
 			wizard.GetPages().Insert(1, refusing);
 			wizard.Show();
 			wizard.PerformNavigationButton(NavigationButtons.Next);
@@ -93,7 +93,7 @@ public class WizardTests
 			WizardPage last = (WizardPage)wizard.GetPages()[3];
 			bool refuse = true;
 			bool stayedOpen = false;
-			last.acp(new PageChangedHandler((s, e) => e.Cancel = refuse));
+			last.AddPageChangingHandler(new PageChangedHandler((s, e) => e.Cancel = refuse));
 			Timer timer = new Timer { Interval = 100 };
 			timer.Tick += delegate
 			{
