@@ -23,7 +23,7 @@ public sealed class ApplicationWindow : Form
 	/// <summary>
 	/// What happened in this session, for the statistics screen.
 	/// </summary>
-	public readonly Stats gq = new Stats();
+	public readonly Stats stats = new Stats();
 
 	[DllImport("user32.dll")]
 	private static extern IntPtr GetForegroundWindow();
@@ -69,7 +69,7 @@ public sealed class ApplicationWindow : Form
 	/// <summary>
 	/// Whether the window has already shown the error to the user.
 	/// </summary>
-	public bool kb()
+	public bool HasShownError()
 	{
 		return errorShown;
 	}
@@ -139,11 +139,11 @@ public sealed class ApplicationWindow : Form
 			content.DocumentWindowTitle = title.ToString();
 		}
 		history.Add(content);
-		gq.CountCopys++;
+		stats.CountCopys++;
 		int split = content.DocumentWindowTitle.LastIndexOf(" - ");
 		if (split >= 0)
 		{
-			gq.CountApp(content.DocumentWindowTitle.Substring(split + 3));
+			stats.CountApp(content.DocumentWindowTitle.Substring(split + 3));
 		}
 		if (content.Text != string.Empty)
 		{
@@ -204,10 +204,10 @@ public sealed class ApplicationWindow : Form
 			item.Tag = action;
 			item.Click += delegate
 			{
-				gq.CountClicks++;
+				stats.CountClicks++;
 				if (Run(action, content))
 				{
-					gq.CountWindowsChangeAfterCC++;
+					stats.CountWindowsChangeAfterCC++;
 				}
 			};
 			actionMenu.Items.Add(item);
@@ -255,8 +255,8 @@ public sealed class ApplicationWindow : Form
 			bool ok = action.Start(content, history, out msg, out toCopy, out website);
 			if (ok)
 			{
-				gq.CountUses++;
-				gq.CountAction(action.Name);
+				stats.CountUses++;
+				stats.CountAction(action.Name);
 			}
 			if (toCopy != string.Empty)
 			{

@@ -89,7 +89,7 @@ internal sealed class Program
 			// The exception is always logged.
 			if (window != null)
 			{
-				handled = window.kb();
+				handled = window.HasShownError();
 			}
 			if (!handled)
 			{

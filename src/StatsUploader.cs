@@ -42,7 +42,7 @@ public sealed class StatsUploader
 	{
 		try
 		{
-			ArrayList events = ApplicationWindow.gq.Events;
+			ArrayList events = ApplicationWindow.stats.Events;
 			string payload = string.Empty;
 			int count = 0;
 			for (int i = 0; i < events.Count; i++)
@@ -101,7 +101,7 @@ public sealed class StatsUploader
 			}
 			// Saves the events together with their processed flags, so sent events stay marked
 			// after a restart.
-			ApplicationWindow.gq.SaveToFileBIN(AppSettings.GetStatePath());
+			ApplicationWindow.stats.SaveToFileBIN(AppSettings.GetStatePath());
 		}
 		catch (Exception)
 		{

@@ -178,7 +178,7 @@ public class StatsTests
 			ToolStripItem scroll = window.ActionMenu.Items.Cast<ToolStripItem>().First(i => i.Tag is DefaultClickAction);
 			scroll.PerformClick();
 			scroll.PerformClick();
-			Stats stats = window.gq;
+			Stats stats = window.stats;
 			Assert.Equal(1, stats.CountCopys);
 			Assert.Equal(2, stats.CountClicks);
 			Assert.Equal(3, stats.CountUses);

@@ -220,7 +220,7 @@ public class WindowTests : IClassFixture<WindowFixture>
 			Assert.Contains("Scroll Up", Offered(Text("x")));
 			Assert.False(window.Run(bad, Text("x")));
 			Assert.Equal("Bad: broken", window.Message);
-			Assert.True(window.kb());
+			Assert.True(window.HasShownError());
 			Assert.True(window.Run(Action<DefaultClickAction>(), Text("x")));
 		}
 		finally
