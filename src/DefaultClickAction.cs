@@ -14,7 +14,7 @@ public sealed class DefaultClickAction : clicktoapp.ClickAction {
 	}
 
 	public override System.Drawing.Image GetImage16() {
-		return IconProvider.baf();
+		return IconProvider.Outlook16();
 	}
 
 	public override bool Init(clicktoapp.ActionContent content, System.Collections.ArrayList arguments, out string preview) {

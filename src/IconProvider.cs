@@ -1,81 +1,82 @@
 using System.Drawing;
 
 /// <summary>
-/// Image getters over the ImageResources set, each looking up its own name.
+/// The mail programs' images in five sizes, looked up in the ImageResources set by their resource
+/// names.
 /// </summary>
 internal static class IconProvider
 {
-	internal static Image aro()
+	internal static Image Mail16()
 	{
 		return Lookup("aro");
 	}
 
-	internal static Image arp()
+	internal static Image Mail32()
 	{
 		return Lookup("arp");
 	}
 
-	internal static Image arq()
+	internal static Image Mail48()
 	{
 		return Lookup("arq");
 	}
 
-	internal static Image arr()
+	internal static Image Mail64()
 	{
 		return Lookup("arr");
 	}
 
-	internal static Image ars()
+	internal static Image Mail80()
 	{
 		return Lookup("ars");
 	}
 
-	internal static Image atc()
+	internal static Image Outlook32()
 	{
 		return Lookup("atc");
 	}
 
-	internal static Image atd()
+	internal static Image Outlook48()
 	{
 		return Lookup("atd");
 	}
 
-	internal static Image ate()
+	internal static Image Outlook64()
 	{
 		return Lookup("ate");
 	}
 
-	internal static Image atf()
+	internal static Image Outlook80()
 	{
 		return Lookup("atf");
 	}
 
-	internal static Image awk()
+	internal static Image Thunderbird16()
 	{
 		return Lookup("awk");
 	}
 
-	internal static Image awl()
+	internal static Image Thunderbird32()
 	{
 		return Lookup("awl");
 	}
 
-	internal static Image awm()
+	internal static Image Thunderbird48()
 	{
 		return Lookup("awm");
 	}
 
-	internal static Image awn()
+	internal static Image Thunderbird64()
 	{
 		return Lookup("awn");
 	}
 
-	internal static Image awo()
+	internal static Image Thunderbird80()
 	{
 		return Lookup("awo");
 	}
 
-	internal static Image baf()
+	internal static Image Outlook16()
 	{
 		return Lookup("baf");
 	}

@@ -68,9 +68,9 @@ namespace clicktoapp
         {
             // Only Outlook and Thunderbird have their own icons, and every other client gets the
             // generic set. The client is queried again on each call.
-            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.atc();
-            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awl();
-            return IconProvider.arp();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.Outlook32();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.Thunderbird32();
+            return IconProvider.Mail32();
         }
 
         /// <summary>
@@ -79,9 +79,9 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage80()
         {
-            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.atf();
-            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awo();
-            return IconProvider.ars();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.Outlook80();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.Thunderbird80();
+            return IconProvider.Mail80();
         }
 
         /// <summary>
@@ -90,9 +90,9 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage16()
         {
-            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.baf();
-            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awk();
-            return IconProvider.aro();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.Outlook16();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.Thunderbird16();
+            return IconProvider.Mail16();
         }
 
 
@@ -102,9 +102,9 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage48()
         {
-            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.atd();
-            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awm();
-            return IconProvider.arq();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.Outlook48();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.Thunderbird48();
+            return IconProvider.Mail48();
         }
 
         /// <summary>
@@ -113,9 +113,9 @@ namespace clicktoapp
         /// <returns></returns>
         public override System.Drawing.Image GetImage64()
         {
-            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.ate();
-            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.awn();
-            return IconProvider.arr();
+            if (FileSaver.MailClient == MailApp.Outlook) return IconProvider.Outlook64();
+            if (FileSaver.MailClient == MailApp.Thunderbird) return IconProvider.Thunderbird64();
+            return IconProvider.Mail64();
         }
 
         /// <summary>
