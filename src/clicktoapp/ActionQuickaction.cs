@@ -31,12 +31,12 @@ namespace clicktoapp
 	
 		public override Image GetImageSatellite()
 		{
-			return c.imag_90__logo_png();
+			return Logos.imag_90__logo_png();
 		}
 	
 		public override Image GetImage()
 		{
-			return c.imag_logo_png();
+			return Logos.imag_logo_png();
 		}
 	
 		public override string Preview(ActionContent currentContent, ArrayList history, out string toolTipDescription)

@@ -61,12 +61,12 @@ namespace clicktoapp
 	
 		public override Image GetImage()
 		{
-			return c.imag_flickr_white_png();
+			return Logos.imag_flickr_white_png();
 		}
 
 		public override Image GetImageSatellite()
 		{
-			return c.imag_yt_90();
+			return Logos.imag_yt_90();
 		}
 
 		public override bool Init(ActionContent currentContent,ArrayList history,out string msg)

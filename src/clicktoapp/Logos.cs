@@ -5,7 +5,7 @@ namespace click.to
 	/// <summary>
 	/// Image getters over the ImageResources set, each looking up its own name.
 	/// </summary>
-	internal static class c
+	internal static class Logos
 	{
 		internal static Image imag_90__logo_png()
 		{
