@@ -15,7 +15,7 @@ public sealed class DefaultTranslator : TranslationStore
 
 	public DefaultTranslator()
 	{
-		if (Translator.GetCurrentLanguage() == "de")
+		if (Translator.GetCurrentLanguage() == clicktoapp.LanguageNames.German)
 		{
 			store = new GermanStrings();
 		}

@@ -21,13 +21,13 @@ namespace clicktoapp
 		{
 			this.Name = "CustomizedAction.Amazon.Name";
 			string text = "CustomizedAction.Amazon.URLde";
-			// Compares the current culture's lowercase two-letter language name with cg.az.
-			if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower() == cg.az)
+			// Compares the current culture's lowercase two-letter language name with the German code.
+			if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower() == LanguageNames.German)
 			{
-				text = cg.az;
+				text = LanguageNames.German;
 			}
 			string web_sign = string.Empty;
-			if (text == cg.az)
+			if (text == LanguageNames.German)
 			{
 				web_sign = "Amazon";
 			}

@@ -23,12 +23,12 @@ namespace clicktoapp
 
 		/// <summary>
 		/// Installable only when the current culture's lowercase two-letter language name equals
-		/// cg.az. Otherwise it returns false with an empty message.
+		/// LanguageNames.German. Otherwise it returns false with an empty message.
 		/// </summary>
 		public override bool IsInstallable(out string msg)
 		{
 			msg = string.Empty;
-			if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower() == cg.az)
+			if (System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower() == LanguageNames.German)
 			{
 				return true;
 			}

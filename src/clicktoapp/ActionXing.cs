@@ -25,7 +25,7 @@ namespace clicktoapp
 		{
 			msg = string.Empty;
 			// Only the two-letter language is checked, so any German region qualifies.
-			if (CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower() == "de")
+			if (CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToLower() == LanguageNames.German)
 			{
 				return true;
 			}
@@ -34,12 +34,12 @@ namespace clicktoapp
 	
 		public override Image GetImageSatellite()
 		{
-			return c.imag_90__xing_png();
+			return Logos.imag_90__xing_png();
 		}
 	
 		public override Image GetImage()
 		{
-			return c.imag_xing_png();
+			return Logos.imag_xing_png();
 		}
 	
 		public override string Preview(ActionContent currentContent, ArrayList history, out string toolTipDescription)

@@ -1,10 +1,10 @@
 namespace clicktoapp
 {
-	internal static class cg
+	internal static class LanguageNames
 	{
 		/// <summary>
 		/// The German language code, as the culture's two-letter name gives it.
 		/// </summary>
-		public const string az = "de";
+		public const string German = "de";
 	}
 }
