@@ -361,7 +361,7 @@ internal sealed partial class ImageResources {
     ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource36() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873362288), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362288), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
@@ -465,7 +465,7 @@ internal sealed partial class ImageResources {
     ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource49() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873362530), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362530), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
@@ -545,7 +545,7 @@ internal sealed partial class ImageResources {
     ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource59() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873362864), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362864), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
@@ -561,7 +561,7 @@ internal sealed partial class ImageResources {
     ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource61() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873362832), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362832), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
@@ -889,7 +889,7 @@ internal sealed partial class ImageResources {
     ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource101() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873355512), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873355512), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     

@@ -8,9 +8,4 @@ public static class ResourceKeys
 	{
 		return id.ToString();
 	}
-
-	public static string arg(int id)
-	{
-		return GetString(id);
-	}
 }

@@ -807,137 +807,137 @@ internal sealed class Resources {
     }
     
     internal static System.Drawing.Bitmap image156() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354122), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354122), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image157() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354136), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354136), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image158() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354094), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354094), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image159() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354110), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354110), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image160() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354060), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354060), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image161() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354071), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354071), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image162() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354020), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354020), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image163() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354037), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354037), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image164() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354010), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354010), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image165() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354472), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354472), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image166() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354441), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354441), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image167() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354411), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354411), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image168() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354426), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354426), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image169() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354378), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354378), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image170() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354398), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354398), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image171() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354350), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354350), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image172() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354352), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354352), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image173() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354334), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354334), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image174() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354275), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354275), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image175() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354254), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354254), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image176() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354260), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354260), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image177() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354725), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354725), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image178() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354698), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354698), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image179() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354715), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354715), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image180() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354656), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354656), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image181() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354675), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354675), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
     
     internal static System.Drawing.Bitmap image182() {
-        object obj = GetResourceManager().GetObject(ResourceKeys.arg(1873354625), resourceCulture);
+        object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873354625), resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 }
