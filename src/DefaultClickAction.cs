@@ -1,6 +1,6 @@
 /// <summary>
 /// Action named "Scroll Up" whose Init and Start report success without reading content or
-/// arguments or producing output.
+/// history or producing output.
 /// </summary>
 public sealed class DefaultClickAction : clicktoapp.ClickAction {
 
@@ -8,8 +8,8 @@ public sealed class DefaultClickAction : clicktoapp.ClickAction {
 		Name = "Scroll Up";
 	}
 
-	public override string Preview(clicktoapp.ActionContent content, System.Collections.ArrayList arguments, out string preview) {
-		preview = string.Empty;
+	public override string Preview(clicktoapp.ActionContent content, System.Collections.ArrayList history, out string toolTipDescription) {
+		toolTipDescription = string.Empty;
 		return Name;
 	}
 
@@ -17,17 +17,17 @@ public sealed class DefaultClickAction : clicktoapp.ClickAction {
 		return IconProvider.Outlook16();
 	}
 
-	public override bool Init(clicktoapp.ActionContent content, System.Collections.ArrayList arguments, out string preview) {
-		preview = string.Empty;
+	public override bool Init(clicktoapp.ActionContent content, System.Collections.ArrayList history, out string msg) {
+		msg = string.Empty;
 		return true;
 	}
 
 	public override bool Start(clicktoapp.ActionContent content, 
-	                            System.Collections.ArrayList arguments, 
-	                            out string previewString, out string autoAdjust, out string triggerAction) {
-		previewString = string.Empty;
-		autoAdjust = string.Empty;
-		triggerAction = string.Empty;
+	                            System.Collections.ArrayList history, 
+	                            out string msg, out string QVtoCopy, out string QVWebsite) {
+		msg = string.Empty;
+		QVtoCopy = string.Empty;
+		QVWebsite = string.Empty;
 
 		return true;
 	}

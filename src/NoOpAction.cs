@@ -8,10 +8,10 @@ public sealed class NoOpAction : ClickAction {
     }
 
     /// <summary>
-    /// Builds only display text and has no side effects. The extension is always empty.
+    /// Builds only display text and has no side effects. The tooltip is always empty.
     /// </summary>
-    public override string Preview(ActionContent fragment, ArrayList item, out string extension) {
-        extension = string.Empty;
+    public override string Preview(ActionContent currentContent, ArrayList history, out string toolTipDescription) {
+        toolTipDescription = string.Empty;
         return "Preferences";
     }
 
@@ -26,8 +26,8 @@ public sealed class NoOpAction : ClickAction {
     /// <summary>
     /// Opens the preferences window and always reports success.
     /// </summary>
-    public override bool Start(ActionContent data, ArrayList item, out string extension) {
-        extension = string.Empty;
+    public override bool Start(ActionContent currentContent, ArrayList history, out string msg) {
+        msg = string.Empty;
         ActionHelper.ShowPreference();
         return true;
     }
