@@ -25,10 +25,10 @@ public sealed class StatsForm : Form
     public StatsForm(Stats stats)
     {
         this.stats = stats;
-        Localize();
+        InitializeComponent();
 
-        double DaysTemponor = stats.GetHours().TotalHours;
-        if (DaysTemponor < 100)
+        double totalHours = stats.GetHours().TotalHours;
+        if (totalHours < 100)
             hoursLabel.Text = stats.GetHours().TotalHours.ToString("#.##");
         else
             hoursLabel.Text = stats.GetHours().TotalHours.ToString("#.#");
@@ -49,7 +49,7 @@ public sealed class StatsForm : Form
     {
     }
 
-    private void AdvancedClipboard_Load(object sender, EventArgs e)
+    private void StatsForm_Load(object sender, EventArgs e)
     {
     }
 
@@ -101,7 +101,7 @@ public sealed class StatsForm : Form
         base.Dispose(disposing);
     }
 
-    private void Localize()
+    private void InitializeComponent()
     {
         ComponentResourceManager resources = new ComponentResourceManager(typeof(StatsForm));
         this.favActionsBox = new TextBox();
@@ -324,7 +324,7 @@ public sealed class StatsForm : Form
         this.Name = "ClipboardActionsOverview";
         this.StartPosition = FormStartPosition.CenterScreen;
         this.Text = "You want to see it?";
-        this.Load += this.AdvancedClipboard_Load;
+        this.Load += this.StatsForm_Load;
         this.statsPanel.ResumeLayout(false);
         this.statsPanel.PerformLayout();
         this.ResumeLayout(false);
