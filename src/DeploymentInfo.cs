@@ -107,14 +107,14 @@ public sealed partial class DeploymentInfo {
 			return result;
 		}
 		
-		public static string GetStartupShortcutPath(string programFolderName, ShortcutKind shelWMode) {
+		public static string GetStartupShortcutPath(string programFolderName, ShortcutKind kind) {
 			
 			string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Startup);
 			
 			path = System.IO.Path.Combine(path, programFolderName);
 
 			// Any other ShortcutKind leaves the path without an extension.
-			switch (shelWMode) {
+			switch (kind) {
 					
 				case ShortcutKind.Shortcut: {
 						path += ".lnk";
@@ -132,9 +132,9 @@ public sealed partial class DeploymentInfo {
 		/// <summary>
 		/// Only the Startup location is checked, never the Programs shortcut.
 		/// </summary>
-		public static bool ShortcutExists(string programFolderName, ShortcutKind shelWMode) {
+		public static bool ShortcutExists(string programFolderName, ShortcutKind kind) {
 			
-			string path = GetStartupShortcutPath(programFolderName, shelWMode);
+			string path = GetStartupShortcutPath(programFolderName, kind);
 			
 			return System.IO.File.Exists(path);
 		}

@@ -94,15 +94,15 @@ public sealed partial class HotKeyManager : IMessageFilter
 		RegisterHotKey(hostForm.Handle, hotkeyID, (int)(bindings[hotkeyID].GetModifier()), (int)(bindings[hotkeyID].GetKey()));
 	}
 
-	public void UnregisterKey(string modifier)
+	public void UnregisterKey(string key_id)
 	{
-		if (!atoms.ContainsKey(modifier))
+		if (!atoms.ContainsKey(key_id))
 			return;
 
 		// Removes the maps first, then the hotkey, and deletes the atom last, while nothing still
 		// uses it.
-		Int16 hotkeyID = atoms[modifier];
-		atoms.Remove(modifier);
+		Int16 hotkeyID = atoms[key_id];
+		atoms.Remove(key_id);
 		bindings.Remove(hotkeyID);
 		UnregisterHotKey(hostForm.Handle, hotkeyID);
 
@@ -159,5 +159,5 @@ public sealed partial class HotKeyManager : IMessageFilter
 		}
 	}
 
-	public delegate void HotKeyHandler(string order);
+	public delegate void HotKeyHandler(string key_id);
 }

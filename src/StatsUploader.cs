@@ -23,7 +23,7 @@ public sealed class StatsUploader
 	/// Queues UploadWorkItem on the thread pool. The delegate is created once and reused, and
 	/// queueing errors are logged.
 	/// </summary>
-	public static void QueueNoOpWorkItem()
+	public static void QueueUploadWorkItem()
 	{
 		try
 		{

@@ -32,8 +32,8 @@ namespace clicktoapp
 			toolTipDescription = string.Empty;
 			// Offered only when the trimmed text starts with "cmd:", "web:" or "config:".
 			// Otherwise the empty preview is returned.
-			bool isPreempt = currentContent.Text.Trim().StartsWith("cmd:") || currentContent.Text.ToLower().Trim().StartsWith("web:");
-			if (isPreempt || (currentContent.Text.ToLower().Trim().StartsWith("config:")))
+			bool isCommandOrWeb = currentContent.Text.Trim().StartsWith("cmd:") || currentContent.Text.ToLower().Trim().StartsWith("web:");
+			if (isCommandOrWeb || (currentContent.Text.ToLower().Trim().StartsWith("config:")))
 			{
 				return this.Name;
 			}

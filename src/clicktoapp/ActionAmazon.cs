@@ -26,17 +26,17 @@ namespace clicktoapp
 			{
 				text = LanguageNames.German;
 			}
-			string web_sign = string.Empty;
+			string web = string.Empty;
 			if (text == LanguageNames.German)
 			{
-				web_sign = "Amazon";
+				web = "Amazon";
 			}
 			else
 			{
-				web_sign = "Amazon";
+				web = "Amazon";
 			}
 			this.IsWebCall = true;
-			this.Web = web_sign;
+			this.Web = web;
 			// Allows up to 300 characters, against 100 for BilligerDe.
 			this.MaxTextLen = 300;
 		}
