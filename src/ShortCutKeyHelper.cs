@@ -38,7 +38,7 @@ public sealed class ShortCutKeyHelper
 		char keyid = items[1][0];
 		// Letters and digits have Keys values equal to their character codes, so 'X' (88) becomes
 		// Keys.X.
-		key = (Keys)(byte)keyid;
+		key = (Keys)keyid;
 		return true;
 	}
 

@@ -103,7 +103,7 @@ namespace clicktoapp
 
                 // Excel stays visible and the workbook stays open after SaveAs. The saved temp
                 // file is then handed to ActionHelper.Start.
-                xlApp = new Excel.ApplicationClass(); ;
+                xlApp = new Excel.ApplicationClass();
                 xlApp.Visible = true;
 
                 xlWorkBook = xlApp.Workbooks.Add(Type.Missing);

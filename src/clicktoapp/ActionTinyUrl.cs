@@ -36,8 +36,7 @@ namespace clicktoapp
         public override string Preview(ActionContent currentContent, ArrayList history, out string toolTipDescription)
         {
             toolTipDescription = string.Empty;
-            string url = string.Empty;
-            url = ContentParser.GetFirstUrl(currentContent.Text);
+            string url = ContentParser.GetFirstUrl(currentContent.Text);
             if (url != string.Empty)
             {
                 toolTipDescription = Resource1.StrActionTinyUrlTo + url;
@@ -48,8 +47,7 @@ namespace clicktoapp
         public override bool Start(ActionContent currentContent, ArrayList history, out string msg)
         {
             msg = string.Empty;
-            string url = string.Empty;
-            url = ContentParser.GetFirstUrl(currentContent.Text);
+            string url = ContentParser.GetFirstUrl(currentContent.Text);
             // The link is placed after a fixed prefix. ToTinyURLS then replaces every address the
             // pattern finds in that text.
             string toTinyUrl = ToTinyURLS(Resource1.StrActionTinyUrlReturnUrl + url);
