@@ -1,16 +1,16 @@
 /// <summary>
-///   Classe de ressource fortement typ√©e, permet cette fonctionnalit√© pour rechercher les cha√Ænes
-///   localis√©es, etc.
+///   Classe de ressource fortement typée, permet cette fonctionnalité pour rechercher les chaînes
+///   localisées, etc.
 /// </summary>
-// Cette classe a √©t√© g√©n√©r√©e automatiquement par la classe StronglyTypedResourceBuilder
-// gr√¢ce √† un outil, tel que ResGen ou Visual Studio.
-// Pour ajouter ou supprimer un membre, modifiez votre fichier .ResX, puis r√©ex√©cutez ResGen
+// Cette classe a été générée automatiquement par la classe StronglyTypedResourceBuilder
+// grâce à un outil, tel que ResGen ou Visual Studio.
+// Pour ajouter ou supprimer un membre, modifiez votre fichier .ResX, puis réexécutez ResGen
 // avec l'option /str ou reconstruisez votre projet VS.
 [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 internal sealed partial class ImageResources {
     
     /// <summary>
-    ///   Retourne l'instance de ResourceManager mise en cache utilis√©e par cette classe.
+    ///   Retourne l'instance de ResourceManager mise en cache utilisée par cette classe.
     /// </summary>
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
     internal static global::System.Resources.ResourceManager GetResourceManager() {
@@ -22,7 +22,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource1() {
         object obj = GetResourceManager().GetObject("_108_5_Speech_Bubble___BW", resourceCulture);
@@ -30,7 +30,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource2() {
         object obj = GetResourceManager().GetObject("_128_0_Garage_Door", resourceCulture);
@@ -38,7 +38,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource1() {
         object obj = GetResourceManager().GetObject("12_volume_up", resourceCulture);
@@ -46,7 +46,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource3() {
         object obj = GetResourceManager().GetObject("admin-user-icon", resourceCulture);
@@ -54,7 +54,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource4() {
         object obj = GetResourceManager().GetObject("alert-critical", resourceCulture);
@@ -62,7 +62,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource2() {
         object obj = GetResourceManager().GetObject("alert_32", resourceCulture);
@@ -70,7 +70,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource3() {
         object obj = GetResourceManager().GetObject("ar_32", resourceCulture);
@@ -78,7 +78,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource4() {
         object obj = GetResourceManager().GetObject("arrow_down", resourceCulture);
@@ -86,7 +86,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource5() {
         object obj = GetResourceManager().GetObject("arrow_up", resourceCulture);
@@ -94,7 +94,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource6() {
         object obj = GetResourceManager().GetObject("aupload", resourceCulture);
@@ -102,7 +102,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource5() {
         object obj = GetResourceManager().GetObject("award-1", resourceCulture);
@@ -110,7 +110,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource6() {
         object obj = GetResourceManager().GetObject("badge2", resourceCulture);
@@ -118,7 +118,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource7() {
         object obj = GetResourceManager().GetObject("batch", resourceCulture);
@@ -126,7 +126,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource7() {
         object obj = GetResourceManager().GetObject("blog_new_icon", resourceCulture);
@@ -134,7 +134,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource8() {
         object obj = GetResourceManager().GetObject("book_icon", resourceCulture);
@@ -142,7 +142,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource9() {
         object obj = GetResourceManager().GetObject("clipboard_icon", resourceCulture);
@@ -150,7 +150,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource10() {
         object obj = GetResourceManager().GetObject("cloud_2", resourceCulture);
@@ -158,7 +158,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource11() {
         object obj = GetResourceManager().GetObject("clippy_06", resourceCulture);
@@ -166,7 +166,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource12() {
         object obj = GetResourceManager().GetObject("clock_quest", resourceCulture);
@@ -174,7 +174,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource13() {
         object obj = GetResourceManager().GetObject("cog", resourceCulture);
@@ -182,7 +182,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource14() {
         object obj = GetResourceManager().GetObject("computer_delete", resourceCulture);
@@ -190,7 +190,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource15() {
         object obj = GetResourceManager().GetObject("computer_control", resourceCulture);
@@ -198,7 +198,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource16() {
         object obj = GetResourceManager().GetObject("docs_stack", resourceCulture);
@@ -206,7 +206,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource17() {
         object obj = GetResourceManager().GetObject("earth_2", resourceCulture);
@@ -214,7 +214,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource18() {
         object obj = GetResourceManager().GetObject("fairlane", resourceCulture);
@@ -222,7 +222,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource19() {
         object obj = GetResourceManager().GetObject("file_delete", resourceCulture);
@@ -230,7 +230,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource20() {
         object obj = GetResourceManager().GetObject("file_hazy", resourceCulture);
@@ -238,7 +238,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource21() {
         object obj = GetResourceManager().GetObject("file_web", resourceCulture);
@@ -246,7 +246,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource22() {
         object obj = GetResourceManager().GetObject("financeicon", resourceCulture);
@@ -254,7 +254,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource23() {
         object obj = GetResourceManager().GetObject("folder_delete", resourceCulture);
@@ -262,7 +262,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource24() {
         object obj = GetResourceManager().GetObject("folder_hazy", resourceCulture);
@@ -270,7 +270,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource25() {
         object obj = GetResourceManager().GetObject("form", resourceCulture);
@@ -278,7 +278,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource26() {
         object obj = GetResourceManager().GetObject("globe_model", resourceCulture);
@@ -286,7 +286,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource27() {
         object obj = GetResourceManager().GetObject("globe_wait", resourceCulture);
@@ -294,7 +294,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource28() {
         object obj = GetResourceManager().GetObject("graph1", resourceCulture);
@@ -302,7 +302,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource29() {
         object obj = GetResourceManager().GetObject("graph_8", resourceCulture);
@@ -310,7 +310,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource30() {
         object obj = GetResourceManager().GetObject("grey_globe2", resourceCulture);
@@ -318,7 +318,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource31() {
         object obj = GetResourceManager().GetObject("hammer_icon", resourceCulture);
@@ -326,7 +326,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource32() {
         object obj = GetResourceManager().GetObject("hammer_wrench_2", resourceCulture);
@@ -334,7 +334,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource33() {
         object obj = GetResourceManager().GetObject("help", resourceCulture);
@@ -342,7 +342,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource34() {
         object obj = GetResourceManager().GetObject("history_2", resourceCulture);
@@ -350,7 +350,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource35() {
         object obj = GetResourceManager().GetObject("icon", resourceCulture);
@@ -358,7 +358,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource36() {
         object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362288), resourceCulture);
@@ -366,7 +366,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource37() {
         object obj = GetResourceManager().GetObject("iphone_icon", resourceCulture);
@@ -374,7 +374,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource38() {
         object obj = GetResourceManager().GetObject("KM_Application", resourceCulture);
@@ -382,7 +382,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource39() {
         object obj = GetResourceManager().GetObject("lastpass", resourceCulture);
@@ -390,7 +390,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource40() {
         object obj = GetResourceManager().GetObject("lastpasslogo", resourceCulture);
@@ -398,7 +398,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource41() {
         object obj = GetResourceManager().GetObject("locked_account_2", resourceCulture);
@@ -406,7 +406,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource42() {
         object obj = GetResourceManager().GetObject("mail_sent", resourceCulture);
@@ -414,7 +414,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource43() {
         object obj = GetResourceManager().GetObject("mail_unread", resourceCulture);
@@ -422,7 +422,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource44() {
         object obj = GetResourceManager().GetObject("map_2m", resourceCulture);
@@ -430,7 +430,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource45() {
         object obj = GetResourceManager().GetObject("menu-crab-icon", resourceCulture);
@@ -438,7 +438,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource46() {
         object obj = GetResourceManager().GetObject("medium-blog", resourceCulture);
@@ -446,7 +446,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource47() {
         object obj = GetResourceManager().GetObject("media_player", resourceCulture);
@@ -454,7 +454,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource48() {
         object obj = GetResourceManager().GetObject("message-speech", resourceCulture);
@@ -462,7 +462,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource49() {
         object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362530), resourceCulture);
@@ -470,7 +470,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource50() {
         object obj = GetResourceManager().GetObject("micro_digi_clock_icon", resourceCulture);
@@ -478,7 +478,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource51() {
         object obj = GetResourceManager().GetObject("microcomputer2", resourceCulture);
@@ -486,7 +486,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource52() {
         object obj = GetResourceManager().GetObject("module_icon", resourceCulture);
@@ -494,7 +494,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource53() {
         object obj = GetResourceManager().GetObject("music_store_beats_icon", resourceCulture);
@@ -502,7 +502,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource54() {
         object obj = GetResourceManager().GetObject("newspaper", resourceCulture);
@@ -510,7 +510,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource55() {
         object obj = GetResourceManager().GetObject("o5s_exchange_icon", resourceCulture);
@@ -518,7 +518,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource56() {
         object obj = GetResourceManager().GetObject("oneNoteDesktop", resourceCulture);
@@ -526,7 +526,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource57() {
         object obj = GetResourceManager().GetObject("oneNoteDesktop2", resourceCulture);
@@ -534,7 +534,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource58() {
         object obj = GetResourceManager().GetObject("oneNoteDesktop6", resourceCulture);
@@ -542,7 +542,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource59() {
         object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362864), resourceCulture);
@@ -550,7 +550,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource60() {
         object obj = GetResourceManager().GetObject("oneNoteDesktop7", resourceCulture);
@@ -558,7 +558,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource61() {
         object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873362832), resourceCulture);
@@ -566,7 +566,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource62() {
         object obj = GetResourceManager().GetObject("package_delete", resourceCulture);
@@ -574,7 +574,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource63() {
         object obj = GetResourceManager().GetObject("package_hazy", resourceCulture);
@@ -582,7 +582,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource64() {
         object obj = GetResourceManager().GetObject("package_web", resourceCulture);
@@ -590,7 +590,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource65() {
         object obj = GetResourceManager().GetObject("page_icon", resourceCulture);
@@ -598,7 +598,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource66() {
         object obj = GetResourceManager().GetObject("pencilpusher", resourceCulture);
@@ -606,7 +606,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource67() {
         object obj = GetResourceManager().GetObject("person_paper_icon", resourceCulture);
@@ -614,7 +614,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource68() {
         object obj = GetResourceManager().GetObject("person2", resourceCulture);
@@ -622,7 +622,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource69() {
         object obj = GetResourceManager().GetObject("plane", resourceCulture);
@@ -630,7 +630,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource70() {
         object obj = GetResourceManager().GetObject("planet_earth_globe", resourceCulture);
@@ -638,7 +638,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource71() {
         object obj = GetResourceManager().GetObject("plane_error", resourceCulture);
@@ -646,7 +646,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource72() {
         object obj = GetResourceManager().GetObject("plus", resourceCulture);
@@ -654,7 +654,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource73() {
         object obj = GetResourceManager().GetObject("policy_3_2", resourceCulture);
@@ -662,7 +662,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource74() {
         object obj = GetResourceManager().GetObject("powerpoint", resourceCulture);
@@ -670,7 +670,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource75() {
         object obj = GetResourceManager().GetObject("Preview_C_512", resourceCulture);
@@ -678,7 +678,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource76() {
         object obj = GetResourceManager().GetObject("punchtape", resourceCulture);
@@ -686,7 +686,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource77() {
         object obj = GetResourceManager().GetObject("queue_icon", resourceCulture);
@@ -694,7 +694,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource78() {
         object obj = GetResourceManager().GetObject("question-mark-16px", resourceCulture);
@@ -702,7 +702,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource79() {
         object obj = GetResourceManager().GetObject("redo", resourceCulture);
@@ -710,7 +710,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource80() {
         object obj = GetResourceManager().GetObject("refresh", resourceCulture);
@@ -718,7 +718,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource81() {
         object obj = GetResourceManager().GetObject("register", resourceCulture);
@@ -726,7 +726,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource82() {
         object obj = GetResourceManager().GetObject("representative3_M", resourceCulture);
@@ -734,7 +734,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource83() {
         object obj = GetResourceManager().GetObject("rss", resourceCulture);
@@ -742,7 +742,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource84() {
         object obj = GetResourceManager().GetObject("sam_chips_icon", resourceCulture);
@@ -750,7 +750,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource85() {
         object obj = GetResourceManager().GetObject("sam2", resourceCulture);
@@ -758,7 +758,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource86() {
         object obj = GetResourceManager().GetObject("sam6", resourceCulture);
@@ -766,7 +766,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource87() {
         object obj = GetResourceManager().GetObject("server_client_2", resourceCulture);
@@ -774,7 +774,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource88() {
         object obj = GetResourceManager().GetObject("server_connection_2_2", resourceCulture);
@@ -782,7 +782,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource89() {
         object obj = GetResourceManager().GetObject("server_connection_5_2", resourceCulture);
@@ -790,7 +790,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Icon.
+    ///   Recherche une ressource localisée de type System.Drawing.Icon.
     /// </summary>
     internal static System.Drawing.Icon GetIconResource8() {
         object obj = GetResourceManager().GetObject("shopping_cart_icon", resourceCulture);
@@ -798,7 +798,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource90() {
         object obj = GetResourceManager().GetObject("sign", resourceCulture);
@@ -806,7 +806,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource91() {
         object obj = GetResourceManager().GetObject("sugar_mommy_icons_png_www_06", resourceCulture);
@@ -814,7 +814,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource92() {
         object obj = GetResourceManager().GetObject("sugar_mommy_icons_png_www_28", resourceCulture);
@@ -822,7 +822,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource93() {
         object obj = GetResourceManager().GetObject("sugar_momm1_icons_png_09", resourceCulture);
@@ -830,7 +830,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource94() {
         object obj = GetResourceManager().GetObject("tag", resourceCulture);
@@ -838,7 +838,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource95() {
         object obj = GetResourceManager().GetObject("Tiggers+Cuddlers", resourceCulture);
@@ -846,7 +846,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource96() {
         object obj = GetResourceManager().GetObject("transparent_", resourceCulture);
@@ -854,7 +854,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource97() {
         object obj = GetResourceManager().GetObject("transparent_1", resourceCulture);
@@ -862,7 +862,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource98() {
         object obj = GetResourceManager().GetObject("Un titre sans nom", resourceCulture);
@@ -870,7 +870,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource99() {
         object obj = GetResourceManager().GetObject("upload_icon-disable", resourceCulture);
@@ -878,7 +878,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource100() {
         object obj = GetResourceManager().GetObject("vCard", resourceCulture);
@@ -886,7 +886,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource101() {
         object obj = GetResourceManager().GetObject(ResourceKeys.GetString(1873355512), resourceCulture);
@@ -894,7 +894,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource102() {
         object obj = GetResourceManager().GetObject("view_2", resourceCulture);
@@ -902,7 +902,7 @@ internal sealed partial class ImageResources {
     }
     
     /// <summary>
-    ///   Recherche une ressource localis√©e de type System.Drawing.Bitmap.
+    ///   Recherche une ressource localisée de type System.Drawing.Bitmap.
     /// </summary>
     internal static System.Drawing.Bitmap GetBitmapResource103() {
         object obj = GetResourceManager().GetObject("website", resourceCulture);
