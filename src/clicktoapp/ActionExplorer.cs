@@ -189,22 +189,22 @@ namespace clicktoapp
         /// Candidates run from least to most altered, after a trailing '/' is removed. The first
         /// one that exists wins and sets path.
         /// </summary>
-        private bool OpenPath(string fn1, bool start, out string path)//try open that path
+        private bool OpenPath(string text, bool start, out string path)//try open that path
         {
-            string fn = fn1.Trim().Replace(ResourceKeys.GetString(1873360241), string.Empty);
-            string fn8 = fn.TrimEnd(new char[] { '/' });//when dir end in /
+            string fn = text.Trim().Replace(ResourceKeys.GetString(1873360241), string.Empty);
+            string trimmed = fn.TrimEnd(new char[] { '/' });//when dir end in /
 
-            string test = fn8.Replace(ResourceKeys.GetString(1873349145), ResourceKeys.GetString(1873349164));
+            string test = trimmed.Replace(ResourceKeys.GetString(1873349145), ResourceKeys.GetString(1873349164));
             if (OpenPathStart(test, start, out path))
                 return true;
-            if (OpenPathStart(fn8, start, out path))
+            if (OpenPathStart(trimmed, start, out path))
                 return true;
-            if (OpenPathStart(fn8.Replace(ResourceKeys.GetString(1873373731), string.Empty), start, out path))
+            if (OpenPathStart(trimmed.Replace(ResourceKeys.GetString(1873373731), string.Empty), start, out path))
                 return true;
-            if (OpenPathStart(fn8.Replace(ResourceKeys.GetString(1873373731), string.Empty).Replace(ResourceKeys.GetString(1873376612), string.Empty), start, out path))
+            if (OpenPathStart(trimmed.Replace(ResourceKeys.GetString(1873373731), string.Empty).Replace(ResourceKeys.GetString(1873376612), string.Empty), start, out path))
                 return true;
 
-            if (OpenPathStart(fn8.Replace(ResourceKeys.GetString(1873373731), string.Empty).Replace(ResourceKeys.GetString(1873376612), string.Empty).Replace(ResourceKeys.GetString(1873349145), ResourceKeys.GetString(1873349164)), start, out path))
+            if (OpenPathStart(trimmed.Replace(ResourceKeys.GetString(1873373731), string.Empty).Replace(ResourceKeys.GetString(1873376612), string.Empty).Replace(ResourceKeys.GetString(1873349145), ResourceKeys.GetString(1873349164)), start, out path))
                 return true;
 
             return false;
@@ -217,30 +217,30 @@ namespace clicktoapp
         public static bool OpenPathStart(string fn, bool start, out string path)//try to open a file or directory
         {
             path = string.Empty;
-            string fn1 = System.Environment.ExpandEnvironmentVariables(fn.Trim());//translate %TEMP%
+            string expanded = System.Environment.ExpandEnvironmentVariables(fn.Trim());//translate %TEMP%
 
             try
             {
-                if (System.IO.File.Exists(fn1))
+                if (System.IO.File.Exists(expanded))
                 {//file exists
-                    path = fn1;
+                    path = expanded;
                     if (start)
                     {
                         ProcessStartInfo si = new ProcessStartInfo();
                         si.FileName = ResourceKeys.GetString(1873349142);
-                        si.Arguments = ResourceKeys.GetString(1873349605) + fn1 + ResourceKeys.GetString(1873376612);
+                        si.Arguments = ResourceKeys.GetString(1873349605) + expanded + ResourceKeys.GetString(1873376612);
                         ActionHelper.Start(si, true, 100, string.Empty);
                     }
                     return true;
                 }
-                else if (System.IO.Directory.Exists(fn1))
+                else if (System.IO.Directory.Exists(expanded))
                 {//directory exists
-                    path = fn1;
+                    path = expanded;
                     if (start)
                     {
                         ProcessStartInfo si = new ProcessStartInfo();
                         si.FileName = ResourceKeys.GetString(1873349142);
-                        si.Arguments = ResourceKeys.GetString(1873376612) + fn1 + ResourceKeys.GetString(1873376612);
+                        si.Arguments = ResourceKeys.GetString(1873376612) + expanded + ResourceKeys.GetString(1873376612);
                         ActionHelper.Start(si, true, 100, string.Empty);
 
                     }
