@@ -199,33 +199,33 @@ public sealed class ScreenPositionPicker : UserControl {
     public void ShowPosition(ScreenPosition position) {
         this.InitClickable();
         string text = "unknown position";
-        Panel mi = null;
+        Panel selected = null;
         if (position == ScreenPosition.DockLeft) {
             text = "Dock left";
-            mi = this.panel6;
+            selected = this.panel6;
         }
         if (position == ScreenPosition.DockRight) {
             text = "Dock right";
-            mi = this.panel5;
+            selected = this.panel5;
         }
         if (position == ScreenPosition.DockTop) {
             text = "Dock top";
-            mi = this.panel4;
+            selected = this.panel4;
         }
         if (position == ScreenPosition.DockBottom) {
             text = "Dock bottom";
-            mi = this.panel8;
+            selected = this.panel8;
         }
         if (position == ScreenPosition.MouseDown) {
             text = "Mouse Down";
-            mi = this.panel7;
+            selected = this.panel7;
         }
         if (position == ScreenPosition.MouseUp) {
             text = "Mouse Up";
-            mi = this.panel9;
+            selected = this.panel9;
         }
-        if (mi != null) {
-            mi.BackColor = Color.Red;
+        if (selected != null) {
+            selected.BackColor = Color.Red;
         }
         this.label1.Text = text;
     }

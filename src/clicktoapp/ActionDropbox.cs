@@ -142,7 +142,7 @@ namespace clicktoapp
         /// </summary>
         public ArrayList ToFiles(ActionContent ac)
         {
-            ArrayList vs = new ArrayList();
+            ArrayList sources = new ArrayList();
             if (ac.Files.Count > 0)
             {
                 return new ArrayList(ac.Files);
@@ -151,8 +151,8 @@ namespace clicktoapp
             {
                 string fn = FrameworkSupport.GetTempFilename(ResourceKeys.GetString(1873373798), ResourceKeys.GetString(1873373381));
                 ac.Image.Save(fn, System.Drawing.Imaging.ImageFormat.Jpeg);
-                vs.Add(fn);
-                return vs;
+                sources.Add(fn);
+                return sources;
 
             }
             else if (ac.Text != string.Empty)
@@ -184,8 +184,8 @@ namespace clicktoapp
                     Logger.LogToFile(ResourceKeys.GetString(1873350270), ex);
                 }
 
-                vs.Add(fn);
-                return vs;
+                sources.Add(fn);
+                return sources;
             }
             return null;
         }
@@ -196,17 +196,17 @@ namespace clicktoapp
             msg = string.Empty;
             try
             {
-                ArrayList vs = ToFiles(currentContent);
-                if (vs == null)
+                ArrayList sources = ToFiles(currentContent);
+                if (sources == null)
                 {
                     msg = ResourceKeys.GetString(1873350216);
                     return false;
                 }
 
-                string[] files = new string[vs.Count];
-                for (int i = 0; i < vs.Count; i++)
+                string[] files = new string[sources.Count];
+                for (int i = 0; i < sources.Count; i++)
                 {
-                    string fn = (string)vs[i];
+                    string fn = (string)sources[i];
                     FileInfo fi = new FileInfo(fn);
                     try
                     {
@@ -229,7 +229,7 @@ namespace clicktoapp
                     catch (Exception)
                     {
                         // A failed copy leaves an empty entry, so files keeps the same length and
-                        // order as vs.
+                        // order as sources.
                         files[i] = string.Empty;
                     }
                 }
