@@ -1,1 +1,0 @@
-@start "" "/work/main/src/bin/Debug/net48/Try.exe"
